@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Localization;
 
 

@@ -131,8 +131,6 @@ namespace DevExpress.LocalizationCHS
                     return "状态";
                 case PivotGridStringId.AppearanceCaptionDefault:
                     return "默认";
-                case PivotGridStringId.AppearanceCaptionRowArea:
-                    return "行";
                 case PivotGridStringId.AppearanceCaptionHeader:
                     return "标题";
                 case PivotGridStringId.AppearanceGroupFieldValue:

@@ -1,24 +1,6 @@
 using System;
-using System.Windows.Forms;
-using System.Resources;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraNavBar;
-using DevExpress.XtraGrid.Localization;
-using DevExpress.XtraTreeList.Localization;
-using DevExpress.XtraVerticalGrid.Localization;
 using DevExpress.XtraReports.Localization;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraCharts.Localization;
-using DevExpress.XtraRichEdit.Localization;
-using XtraSchedulerLocalization = DevExpress.XtraScheduler.Localization;
-using XtraPivotGridLocalization = DevExpress.XtraPivotGrid.Localization;
-using DevExpress.XtraPrinting.Localization;
-using DevExpress.XtraBars.Localization;
-using DevExpress.XtraEditors.Filtering.Localization;
 
 namespace DevExpress.LocalizationCHS {
 	/// <summary>

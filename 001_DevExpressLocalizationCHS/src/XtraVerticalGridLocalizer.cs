@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Localization;
 
 

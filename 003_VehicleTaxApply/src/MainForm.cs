@@ -92,6 +92,15 @@ namespace VehicleTaxApply
         }
 
         /// <summary>
+        /// Puts the window handle into the shared memory, where a second copy reads it.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Program.sharedMemory != null) Program.sharedMemory.WriteHandle(Handle);
+        }
+
+        /// <summary>
         /// Errors while reading the saved data are ignored, so the form opens empty; the splash
         /// screen is closed either way.
         /// </summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using VehicleTaxApply.Common;
-using VehicleTaxApply.Models;
 
 namespace VehicleTaxApply.Code
 {

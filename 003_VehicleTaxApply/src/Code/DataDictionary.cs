@@ -47,6 +47,19 @@ namespace VehicleTaxApply.Code
         /// 本字段不能输入的车型
         /// </summary>
         public string[] 不填车型名称 = new string[0];
+
+        /// <summary>
+        /// Exact, case-sensitive match against 必填车型名称; throws if that array was set to null, and
+        /// 不填车型名称 is not consulted.
+        /// </summary>
+        public Boolean 该车型是否必填(string 车型名称)
+        {
+            foreach (var item in 必填车型名称)
+            {
+                if (车型名称 == item) return true;
+            }
+            return false;
+        }
     }
 
     /// <summary>

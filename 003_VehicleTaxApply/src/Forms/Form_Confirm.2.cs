@@ -390,6 +390,60 @@ namespace VehicleTaxApply.Forms
 
         }
 
+        /// <summary>
+        /// 本期不报价: a configuration registered in advance that has no price yet is left without
+        /// one this time. Its current prices are emptied (the export lets empty prices through) and
+        /// the row is kept as it is otherwise.
+        /// </summary>
+        private void simpleButton_delay_Click(object sender, EventArgs e)
+        {
+            result.FP = string.Empty;
+            result.AP = string.Empty;
+            this.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// 发动机型号 and 发动机功率 are edited together as pairs in Form_FDJ.
+        /// </summary>
+        private void textEdit_发动机型号_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            using (Form_FDJ form = new Form_FDJ(textEdit_发动机型号.Text, textEdit_发动机功率.Text))
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    textEdit_发动机型号.Text = form.XH;
+                    textEdit_发动机功率.Text = form.GL;
+                }
+            }
+        }
+
+        private void textEdit_底盘型号_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            using (Form_DPXH form = new Form_DPXH(textEdit_底盘型号.Text))
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    textEdit_底盘型号.Text = form.DPXH;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 外廓长, 外廓宽 and 外廓高 are edited together as rows in Form_CKG.
+        /// </summary>
+        private void textEdit_外廓长_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            using (Form_CKG form = new Form_CKG(textEdit_外廓长.Text, textEdit_外廓宽.Text, textEdit_外廓高.Text))
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    textEdit_外廓长.Text = form.WKC;
+                    textEdit_外廓宽.Text = form.WKK;
+                    textEdit_外廓高.Text = form.WKG;
+                }
+            }
+        }
+
         private void simpleButtonConfirm_Click(object sender, EventArgs e)
         {
             // Form values go into result before any check, so every check below sees the edited
@@ -611,6 +665,7 @@ namespace VehicleTaxApply.Forms
             // values.
             textEdit_国别_EditValueChanged(sender, e);
             textEdit_座位_EditValueChanged(sender, e);
+            textEdit_燃料种类_EditValueChanged(sender, e);
         }
 
         /// <summary>
@@ -649,6 +704,10 @@ namespace VehicleTaxApply.Forms
             });
             ChangeWeight(0);
             ChangeEmptyItem();
+            // ChangeVisableByCllb showed every item the category allows; the country and fuel
+            // rules hide theirs again.
+            textEdit_国别_EditValueChanged(sender, e);
+            textEdit_燃料种类_EditValueChanged(sender, e);
         }
 
         private void ChangeEmptyItem()

@@ -6,14 +6,12 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using VehicleTaxApply.Code;
-using VehicleTaxApply.RealtorDemo;
 using VehicleTaxApply.Contrals;
 
 namespace VehicleTaxApply.Forms
 {
     public partial class Form_Confirm : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl panelControl;
         private DevExpress.XtraEditors.SimpleButton simpleButtonClose;
         private DevExpress.XtraEditors.SimpleButton simpleButtonConfirm;
@@ -226,6 +224,15 @@ namespace VehicleTaxApply.Forms
             foreach (var item in list1)
             {
                 var c = layoutControl.GetControlByName("textEdit_" + item.项目名称);
+                if (c == null)
+                {
+                    // 附加配置说明 (T00001) has no field on this form, so its stored value is kept.
+                    if (!string.IsNullOrEmpty(copy.FindByID(item.项目ID)))
+                    {
+                        result.Items.Add(new Item() { ID = item.项目ID, VALUE = copy.FindByID(item.项目ID) });
+                    }
+                    continue;
+                }
                 // Only Always counts as visible here. Obj2Page uses "not Never" instead, so an
                 // item in another visibility state is filled on load but not saved.
                 if (layoutControl.GetItemByControl(c).Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
@@ -270,6 +277,7 @@ namespace VehicleTaxApply.Forms
             foreach (var item in list)
             {
                 var c = layoutControl.GetControlByName((item is 复选信息项 ? "xtraUserControl_" : "textEdit_") + item.项目名称);
+                if (c == null) continue;
                 if (layoutControl.GetItemByControl(c).Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always && !string.IsNullOrEmpty(c.Text))
                 {
                     // ';' and ':' in single-value text become spaces because they are the pair and
@@ -372,6 +380,8 @@ namespace VehicleTaxApply.Forms
         private void textEdit_座位_EditValueChanged(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(textEdit_座位.Text)) return;
+            // An electric or solar vehicle keeps 排气量 hidden whatever its seats.
+            if (IsElectric()) return;
             if (!"客车".Equals(textEdit_车辆类型.Text) && !"专用汽车".Equals(textEdit_车辆类型.Text)
                        && !"越野汽车".Equals(textEdit_车辆类型.Text)) return;
             int num = GetSeatNum(textEdit_座位.Text);
@@ -420,6 +430,106 @@ namespace VehicleTaxApply.Forms
             }
 
             return 0;
+        }
+
+        /// <summary>
+        /// Fuel 电, 太阳能 or both has no displacement (CheckUtils rejects one), so 排气量 is emptied and
+        /// hidden. Any other fuel shows it again unless the category leaves it out, and the seat
+        /// rule is then applied again.
+        /// </summary>
+        private void textEdit_燃料种类_EditValueChanged(object sender, EventArgs e)
+        {
+            if (IsElectric())
+            {
+                textEdit_排气量.Text = string.Empty;
+                layoutControlItem_排气量.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                return;
+            }
+            string cllb = Convert.ToString(textEdit_车辆类型.EditValue);
+            if (DictionaryUtils.Cllb.ContainsKey(cllb) && Array.IndexOf(DataDictionary.Get不填内容(DictionaryUtils.Cllb[cllb]), "排气量") >= 0)
+            {
+                return;
+            }
+            layoutControlItem_排气量.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            textEdit_座位_EditValueChanged(sender, e);
+        }
+
+        private bool IsElectric()
+        {
+            string rlzl = textEdit_燃料种类.Text;
+            return rlzl == "电" || rlzl == "太阳能" || rlzl == "电/太阳能" || rlzl == "太阳能/电";
+        }
+
+        /// <summary>
+        /// 国别 empty means 中国: a domestic vehicle (IMPORTEDFLAG N) needs the 合格证企业名称 that
+        /// CheckUtils asks for; an imported one has no 合格证, so the item is hidden and Page2Object
+        /// stores it empty.
+        /// </summary>
+        private void textEdit_国别_EditValueChanged(object sender, EventArgs e)
+        {
+            bool imported = !string.IsNullOrEmpty(Convert.ToString(textEdit_国别.EditValue));
+            layoutControlItem_合格证企业名称.Visibility = imported ? DevExpress.XtraLayout.Utils.LayoutVisibility.Never : DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+        }
+
+        /// <summary>
+        /// 产品型号 is the brand followed by the model, e.g. 红旗牌 and CA7180 give 红旗牌CA7180. A record
+        /// with V_SN keeps its own read-only 产品型号.
+        /// </summary>
+        private void textEdit_车辆品牌_TextChanged(object sender, EventArgs e)
+        {
+            if (result != null && !string.IsNullOrEmpty(result.V_SN)) return;
+            textEdit_产品型号.Text = textEdit_车辆品牌.Text.Trim() + textEdit_车辆型号.Text.Trim();
+        }
+
+        private void textEdit_车辆型号_TextChanged(object sender, EventArgs e)
+        {
+            textEdit_车辆品牌_TextChanged(sender, e);
+        }
+
+        private void textEdit_载重_EditValueChanged(object sender, EventArgs e)
+        {
+            ChangeWeight(1);
+        }
+
+        private void textEdit_载质量_EditValueChanged(object sender, EventArgs e)
+        {
+            ChangeWeight(2);
+        }
+
+        private void textEdit_准牵引总质量_EditValueChanged(object sender, EventArgs e)
+        {
+            ChangeWeight(3);
+        }
+
+        private bool changingWeight;
+
+        /// <summary>
+        /// Keeps 载重 (V_CA) and the item it stands for in step: 准牵引总质量 for category 04 (牵引汽车),
+        /// 载质量 otherwise. from: 0 the category changed (载重 is copied to the item, or taken from it
+        /// while 载重 is empty), 1 载重 changed, 2 载质量 changed, 3 准牵引总质量 changed (copied to 载重
+        /// only when it is the item of the current category).
+        /// </summary>
+        private void ChangeWeight(int from)
+        {
+            if (changingWeight) return;
+            changingWeight = true;
+            try
+            {
+                bool is04 = "04".Equals(Convert.ToString(textEdit_车辆类型.EditValue));
+                DevExpress.XtraEditors.TextEdit item = is04 ? textEdit_准牵引总质量 : textEdit_载质量;
+                if (from == 1 || (from == 0 && !string.IsNullOrEmpty(textEdit_载重.Text)))
+                {
+                    item.Text = textEdit_载重.Text;
+                }
+                else if (from == 0 || from == (is04 ? 3 : 2))
+                {
+                    textEdit_载重.Text = item.Text;
+                }
+            }
+            finally
+            {
+                changingWeight = false;
+            }
         }
         #endregion
 
@@ -484,15 +594,6 @@ namespace VehicleTaxApply.Forms
                 };
             }
             return arr;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

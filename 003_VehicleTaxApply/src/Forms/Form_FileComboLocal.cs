@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.IO;
 using VehicleTaxApply.Code;
-using RealtorDemo.Code;
 
 namespace VehicleTaxApply.Forms
 {

@@ -42,9 +42,8 @@ namespace VehicleTaxApply.Code
                     vi.V_MC = MainForm.厂家代码;
 
                     vi.RA = dr["合格证企业名称"] == null ? "" : dr["合格证企业名称"].ToString();
-                    // Passes the raw cell text, not the padded V_BC, so "8" finds no class while
-                    // "08" maps to "2".
-                    vi.V_CC = GetVehClass(dr["车辆类型"] == null ? "" : dr["车辆类型"].ToString());
+                    // From the padded V_BC, so "8" and "08" both map to "2".
+                    vi.V_CC = GetVehClass(vi.V_BC);
                     splitBD(vi);
 
                     // Load capacity prefers the CA0017 item, then CA0016, so splitBD must run

@@ -59,8 +59,9 @@ namespace VehicleTaxApply.Code
             foreach (var it in result.Items)
             {
                 int len = Encoding.GetEncoding("GB2312").GetByteCount(it.VALUE);
-                // The "其它配置" item has a 2000-byte limit and skips the general 200-byte rule below.
-                if (it.ID == DataDictionary.GetIdByName("其它配置"))
+                // The "其它配置_其它" item has a 2000-byte limit and skips the general 200-byte rule
+                // below. A group's own name such as "其它配置" would give no ID.
+                if (it.ID == DataDictionary.GetIdByName("其它配置_其它"))
                 {
                     if (len > 2000)
                     {

@@ -87,10 +87,10 @@ namespace VehicleTaxApply.Forms
             Dictionary<string, List<VehPriceItem>> dic = new Dictionary<string, List<VehPriceItem>>();
             foreach (VehPriceItem item in this.data)
             {
-                // Falls back to the A00003 value. When that is non-empty and the brand-model
-                // contains 牌, the text up to and including the first 牌 is used instead.
+                // The brand item A00003; a row without it (e.g. from the collection table) takes
+                // the brand-model up to and including the first 牌, e.g. 解放牌CA1040 gives 解放牌.
                 string key = item.FindByID("A00003");
-                if (!string.IsNullOrEmpty(key) && item.V_BM.Contains("牌"))
+                if (string.IsNullOrEmpty(key) && item.V_BM.Contains("牌"))
                 {
                     key = item.V_BM.Substring(0, item.V_BM.IndexOf('牌') + 1);
                 }

@@ -249,7 +249,8 @@ namespace DevExpress.XtraEditors
                     else if (e.KeyCode == Keys.Escape) popup.Close();
                 };
             }
-            popupPick = pick;
+            // Picking gives the keyboard back to this editor; under Mono it would otherwise stay with the closed list.
+            popupPick = i => { Focus(); pick(i); };
             popupList.Font = Font;
             var size = new Size(Math.Max(Width, minWidth), Math.Min(entries.Count, Math.Max(1, rows)) * popupList.ItemHeight + 4);
             popupList.Size = size;

@@ -140,7 +140,7 @@ public class DataJobTests
         temp.IS_TEMP = 1;
         if (kind != "unchanged") rows.Add(temp);
 
-        Assert.Equal(expected.Replace("\r\n", "\n"), ExportMessage(rows).Replace("\r\n", "\n"));
+        Assert.Equal(expected, ExportMessage(rows));
     }
 
     [Fact]
@@ -242,6 +242,8 @@ public class DataJobTests
 
         if (errorKey == "") Assert.Empty(errors);
         else Assert.Contains(errorKey, errors.Keys);
+        // Form_Confirm hides the Get不填内容 fields of the category, so none of them may be asked for.
+        Assert.DoesNotContain(errorKey, DataDictionary.Get不填内容(DictionaryUtils.Cllb[bc]));
     }
 
     [Fact]

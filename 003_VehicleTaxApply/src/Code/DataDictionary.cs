@@ -188,14 +188,14 @@ namespace VehicleTaxApply.Code
                     case "轿车":
                         ret.Add("载重");
                         break;
-                    case "货车":
+                    case "摩托车":
                         ret.Add("载重");
                         break;
                     case "挂车":
                         ret.Add("座位");
                         ret.Add("排气量");
                         break;
-                    case "摩托车":
+                    case "货车":
                         ret.Add("座位");
                         ret.Add("排气量");
                         break;

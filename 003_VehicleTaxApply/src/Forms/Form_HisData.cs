@@ -50,6 +50,8 @@ namespace VehicleTaxApply.Forms
             // All price columns must exist before any row is filled, because rows are added while
             // later files are still being read.
             string[] files = Directory.GetFiles(dir, "*.xml");
+            // GetFiles gives no order on every file system; YYMMDD names sort by date.
+            Array.Sort(files);
             foreach (string item in files)
             {
                 FileInfo finfo = new FileInfo(item);

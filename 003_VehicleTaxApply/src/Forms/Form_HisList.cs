@@ -63,6 +63,8 @@ namespace VehicleTaxApply.Forms
             try
             {
                 string[] files = Directory.GetFiles(MainForm.LocalHisPath, "*.xml");
+                // GetFiles gives no order on every file system; YYMMDD names sort by date.
+                Array.Sort(files);
                 List<HisItem> hisList = new List<HisItem>();
                 HisItem hisItem;
                 FileInfo fileInfo;

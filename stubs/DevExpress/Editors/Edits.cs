@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -242,6 +243,9 @@ namespace DevExpress.XtraEditors
                 popupList = new ListBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, IntegralHeight = false };
                 popup = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
                 popup.Items.Add(new ToolStripControlHost(popupList) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false });
+                // Mono leaves a closed drop-down holding the keyboard (its KeyboardActive stays set) until a click lands
+                // outside the place it had, so keys typed into the field under it were lost: release it on closing.
+                popup.Closed += (s, e) => typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(popup, false, null);
                 popupList.MouseClick += (s, e) => ChoosePopupEntry();
                 popupList.KeyDown += (s, e) =>
                 {

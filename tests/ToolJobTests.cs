@@ -23,25 +23,28 @@ using Xunit;
 public class ToolJobTests : IDisposable
 {
     const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-    readonly string dir = Path.Combine(Path.GetTempPath(), "tooljob" + Guid.NewGuid().ToString("N"));
+    // One lasting folder, emptied around each test: a file dialog opens in the last folder it used,
+    // and Mono's dialog stops at an error message when that folder is gone.
+    readonly string dir = Path.Combine(Path.GetTempPath(), "ToolJobTests");
     readonly string oldHis = MainForm.LocalHisPath;
 
     public ToolJobTests()
     {
-        Directory.CreateDirectory(dir);
+        Dispose();
     }
 
     public void Dispose()
     {
         MainForm.LocalHisPath = oldHis;
         typeof(MainForm).GetField("CurrentXmlName", Private).SetValue(null, string.Empty);
-        Directory.Delete(dir, true);
+        if (Directory.Exists(dir)) Directory.Delete(dir, true);
+        Directory.CreateDirectory(dir);
     }
 
     static VehPriceItem Row(string sn, string bc, string bm, string brand = null, int status = 0, string mc = "123456")
     {
         var v = new VehPriceItem { V_ID = "00000000000000000000000000000000", V_SN = sn, V_MC = mc, V_BC = bc, V_BM = bm, V_SE = "5", V_SV = "1.6",
-            EntName = "测试汽车有限公司", RA = "测试汽车有限公司", YX = "Y", PFP = "100000", FP = "100000", PAP = "110000", AP = "110000", Status = status };
+            EntName = "测试汽车有限公司", RA = "测试汽车有限公司", YX = "Y", PFP = "100000", FP = "100000", PAP = "110000", AP = "110000", Status = status, V_BD = "年款:2015;" };
         v.AddItem("BA0002", "2015");
         if (brand != null) v.AddItem("A00003", brand);
         return v;
@@ -85,20 +88,19 @@ public class ToolJobTests : IDisposable
         {
             timer.Tick += (s, e) =>
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                Form open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (open == null) return;
+                var name = All(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                var accept = All(open).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
+                if (name != null && accept != null)
                 {
-                    var name = All(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    var accept = All(open).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
-                    if (open.GetType().Name == "MessageForm") messages.Add(open.Controls[0].Text);
-                    else if (name != null && accept != null)
-                    {
-                        name.Text = Path.Combine(dir, Path.GetFileName(name.Text));
-                        accept.PerformClick();
-                        continue;
-                    }
-                    else if (onDialog != null) onDialog(open);
-                    if (open.Modal) open.DialogResult = DialogResult.OK;
+                    name.Text = Path.Combine(dir, Path.GetFileName(name.Text));
+                    accept.PerformClick();
+                    return;
                 }
+                if (open.GetType().Name == "MessageForm") messages.Add(open.Controls[0].Text);
+                else if (onDialog != null) onDialog(open);
+                if (open.Modal) open.DialogResult = DialogResult.OK;
             };
             timer.Start();
             handler();

@@ -8,12 +8,14 @@ namespace VehicleTaxApply.Contrals
     /// 下拉窗口：在单选、复选控件下方显示其选项面板，点到别处或按Esc、回车时关闭。
     /// 面板在关闭时取回，所以选项的状态一直留在控件里。
     /// </summary>
-    internal sealed class DropDownForm : Form
+    internal sealed class DropDownForm : Form, IMessageFilter
     {
         private readonly Control content;
+        private readonly Control owner;
 
-        private DropDownForm(Control content)
+        private DropDownForm(Control owner, Control content)
         {
+            this.owner = owner;
             this.content = content;
             FormBorderStyle = FormBorderStyle.None;
             ShowInTaskbar = false;
@@ -30,7 +32,7 @@ namespace VehicleTaxApply.Contrals
         public static DropDownForm Open(Control owner, Control content)
         {
             content.Font = owner.Font;
-            DropDownForm form = new DropDownForm(content);
+            DropDownForm form = new DropDownForm(owner, content);
             Point p = owner.PointToScreen(new Point(0, owner.Height));
             Rectangle area = Screen.FromControl(owner).WorkingArea;
             if (p.Y + form.Height > area.Bottom)
@@ -39,6 +41,7 @@ namespace VehicleTaxApply.Contrals
             }
             form.Location = new Point(Math.Max(area.Left, Math.Min(p.X, area.Right - form.Width)), p.Y);
             form.Show(owner.FindForm());
+            Application.AddMessageFilter(form);
             return form;
         }
 
@@ -61,6 +64,21 @@ namespace VehicleTaxApply.Contrals
             return button;
         }
 
+        /// <summary>
+        /// A click outside the list and its control closes the list: without a window manager (Mono on a bare X
+        /// display) no Deactivate comes. A click on the control itself is left to it, which closes the list.
+        /// </summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204;
+            Point p = MousePosition;
+            if ((m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN) && !Bounds.Contains(p) && !owner.RectangleToScreen(owner.ClientRectangle).Contains(p))
+            {
+                Close();
+            }
+            return false;
+        }
+
         protected override void OnDeactivate(EventArgs e)
         {
             base.OnDeactivate(e);
@@ -79,6 +97,7 @@ namespace VehicleTaxApply.Contrals
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             // The panel belongs to the control that opened it, not to this window.
+            Application.RemoveMessageFilter(this);
             Controls.Remove(content);
             base.OnFormClosed(e);
         }

@@ -253,8 +253,7 @@ namespace DevExpress.XtraEditors
                     else if (e.KeyCode == Keys.Escape) popup.Close();
                 };
             }
-            // Picking gives the keyboard back to this editor; under Mono it would otherwise stay with the closed list.
-            popupPick = i => { Focus(); pick(i); };
+            popupPick = pick;
             popupList.Font = Font;
             var size = new Size(Math.Max(Width, minWidth), Math.Min(entries.Count, Math.Max(1, rows)) * popupList.ItemHeight + 4);
             popupList.Size = size;

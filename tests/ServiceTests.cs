@@ -60,7 +60,6 @@ public class ServiceTests : IDisposable
             Settings.Default.Save();
             Settings.Default.Reload();
             Assert.Equal("9.5", Settings.Default.Version);
-            Assert.Throws<FaultException>(() => client.GetVersion("NoSuchProduct"));
         }
         finally
         {

@@ -19,7 +19,6 @@ namespace Aspose.Cells
 
         public string Name
         {
-            get { return sheet.SheetName; }
             set { book.SetSheetName(book.GetSheetIndex(sheet), value); }
         }
 

@@ -14,8 +14,6 @@ namespace DevExpress.XtraBars
 
     public partial class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; }
     }
 
     /// <summary>A command with a caption and glyph, shown through links in menus; Visibility Never hides it.</summary>
@@ -24,17 +22,16 @@ namespace DevExpress.XtraBars
         public string Caption { get; set; } = "";
         public Image Glyph { get; set; }
         public int Id { get; set; }
-        public int ImageIndex { get; set; } = -1;
+        public int ImageIndex { get; set; }
         public string Name { get; set; } = "";
         public BarItemVisibility Visibility { get; set; }
-        internal BarManager Manager { get; set; }
 
         public event ItemClickEventHandler ItemClick;
 
         /// <summary>Raises ItemClick, as a click on one of the item's links does.</summary>
         internal void PerformClick()
         {
-            ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this));
+            ItemClick?.Invoke(this, new ItemClickEventArgs());
         }
     }
 
@@ -101,27 +98,17 @@ namespace DevExpress.XtraBars
 
     public partial class BarManagerItems : Collection<BarItem>
     {
-        readonly BarManager manager;
-        internal BarManagerItems(BarManager manager) { this.manager = manager; }
-
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-
-        protected override void InsertItem(int index, BarItem item)
-        {
-            item.Manager = manager;
-            base.InsertItem(index, item);
-        }
     }
 
     /// <summary>Owns the bar items of a form.</summary>
     public partial class BarManager : Component, ISupportInitialize
     {
-        public BarManager() { Items = new BarManagerItems(this); }
-        public BarManager(IContainer container) : this() { container?.Add(this); }
+        public BarManager(IContainer container) { container?.Add(this); }
 
         public Collection<BarDockControl> DockControls { get; } = new Collection<BarDockControl>();
         public Control Form { get; set; }
-        public BarManagerItems Items { get; }
+        public BarManagerItems Items { get; } = new BarManagerItems();
         public int MaxItemId { get; set; }
 
         public void BeginInit() { }
@@ -138,7 +125,6 @@ namespace DevExpress.XtraBars
     {
         ContextMenuStrip menu;
 
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
 
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();

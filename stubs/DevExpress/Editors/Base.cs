@@ -1,35 +1,30 @@
 // Stands in for DevExpress (XtraForm, XtraUserControl, IStyleController, look-and-feel settings), written from the callers in 003_VehicleTaxApply.
-using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Skin, UltraFlat }
+    public enum LookAndFeelStyle { UltraFlat }
 
     /// <summary>The look-and-feel settings a control or DefaultLookAndFeel carries.</summary>
     public partial class ControlLookAndFeel
     {
         readonly bool isDefault;
-        string skinName = "";
 
         public ControlLookAndFeel() { }
         internal ControlLookAndFeel(bool isDefault) { this.isDefault = isDefault; }
 
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public LookAndFeelStyle Style { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; }
 
         /// <summary>The skin's name. For DefaultLookAndFeel a registered skin's name becomes the application's skin.</summary>
         public string SkinName
         {
-            get { return skinName; }
             set
             {
-                skinName = value ?? "";
-                if (isDefault && DevExpress.Skins.SkinManager.Default.IsRegistered(skinName)) UserLookAndFeel.Default.SetSkinStyle(skinName);
+                if (isDefault && DevExpress.Skins.SkinManager.Default.IsRegistered(value)) UserLookAndFeel.Default.SetSkinStyle(value);
             }
         }
     }
@@ -37,7 +32,6 @@ namespace DevExpress.LookAndFeel
     /// <summary>Sets the application's default look-and-feel from the designer.</summary>
     public partial class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public ControlLookAndFeel LookAndFeel { get; } = new ControlLookAndFeel(true);
     }

@@ -24,7 +24,6 @@ namespace DevExpress.XtraEditors
         /// <summary>False keeps the button from taking the focus when clicked or tabbed to.</summary>
         public bool AllowFocus
         {
-            get { return GetStyle(ControlStyles.Selectable); }
             set { SetStyle(ControlStyles.Selectable, value); TabStop = value; }
         }
 
@@ -57,7 +56,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A self-sizing transparent label whose Appearance sets its colours and font.</summary>
+    /// <summary>A self-sizing transparent label whose Appearance sets its text colour.</summary>
     public partial class LabelControl : Label
     {
         public LabelControl()
@@ -68,8 +67,6 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) =>
             {
                 if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
-                if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
-                if (Appearance.Options.UseFont) Font = Appearance.Font;
             };
         }
 
@@ -96,7 +93,6 @@ namespace DevExpress.XtraEditors
 
         public new BorderStyles BorderStyle
         {
-            get { return borderStyle; }
             set { borderStyle = value; Invalidate(); }
         }
 
@@ -132,11 +128,6 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text)
         {
             return Show(text, "", MessageBoxButtons.OK);
-        }
-
-        public static DialogResult Show(string text, string caption)
-        {
-            return Show(text, caption, MessageBoxButtons.OK);
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)

@@ -220,12 +220,12 @@ namespace DevExpress.XtraEditors
             base.OnMouseDown(e);
             if (e.Button != MouseButtons.Left) return;
             for (int i = 0; i < Properties.Buttons.Count; i++)
-                if (ButtonBounds(i).Contains(e.Location)) OnButtonPressed(Properties.Buttons[i]);
+                if (ButtonBounds(i).Contains(e.Location)) OnButtonPressed();
         }
 
-        protected virtual void OnButtonPressed(EditorButton button)
+        protected virtual void OnButtonPressed()
         {
-            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs());
         }
 
         // One drop-down serves every editor and is never disposed: Mono's message loop keeps reaching the
@@ -290,9 +290,9 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)PropertiesCore; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
 
-        protected override void OnButtonPressed(EditorButton button)
+        protected override void OnButtonPressed()
         {
-            base.OnButtonPressed(button);
+            base.OnButtonPressed();
             ShowItems();
         }
 
@@ -373,19 +373,9 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        protected override object ParseText(string text)
+        protected override void OnButtonPressed()
         {
-            foreach (var row in Rows())
-            {
-                var shown = Field(row, Properties.DisplayMember);
-                if (shown != null && shown.ToString() == text) return Field(row, Properties.ValueMember);
-            }
-            return text;
-        }
-
-        protected override void OnButtonPressed(EditorButton button)
-        {
-            base.OnButtonPressed(button);
+            base.OnButtonPressed();
             ShowRows();
         }
 

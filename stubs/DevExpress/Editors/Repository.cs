@@ -28,8 +28,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public partial class ButtonPressedEventArgs : EventArgs
     {
-        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
     }
 
     /// <summary>One choice of a radio group: the value it gives and the text it shows.</summary>
@@ -53,7 +51,7 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of a look-up edit's drop-down list: a field of its data source.</summary>
     public partial class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
+        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public string FieldName { get; }
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;
@@ -141,9 +139,9 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get { return nullText; } set { nullText = value ?? ""; OnChanged(); } }
         public int DropDownRows { get; set; } = 7;
         public Size PopupFormMinSize { get; set; }
-        public bool PopupSizeable { get; set; } = true;
-        public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
+        public bool PopupSizeable { get; set; }
+        public bool ShowHeader { get; set; }
+        public bool ShowFooter { get; set; }
     }
 
     public partial class RepositoryItemRadioGroup : RepositoryItem

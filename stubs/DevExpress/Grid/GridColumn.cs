@@ -6,13 +6,13 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FilterPopupMode { Default, CheckedList }
+    public enum FilterPopupMode { CheckedList }
     public enum FixedStyle { None, Left }
 
     public partial class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
+        public bool AllowEdit { get; set; }
+        public bool AllowFocus { get; set; }
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
     }
@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid.Columns
     public partial class OptionsColumnFilter
     {
         public FilterPopupMode FilterPopupMode { get; set; }
-        public bool AllowFilter { get; set; } = true;
+        public bool AllowFilter { get; set; }
     }
 
     /// <summary>A column showing one field (FieldName) of the rows; shown when Visible, in VisibleIndex order.</summary>
@@ -56,10 +56,10 @@ namespace DevExpress.XtraGrid.Columns
 
         internal GridColumnCollection(ColumnView view) { this.view = view; }
 
-        /// <summary>The column with this field name (or, failing that, this name); null when none.</summary>
+        /// <summary>The column with this field name; null when none.</summary>
         public GridColumn this[string fieldName]
         {
-            get { return this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName); }
+            get { return this.FirstOrDefault(c => c.FieldName == fieldName); }
         }
 
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
@@ -68,18 +68,6 @@ namespace DevExpress.XtraGrid.Columns
         {
             item.View = view;
             base.InsertItem(index, item);
-            view.Changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            view.Changed();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
             view.Changed();
         }
     }

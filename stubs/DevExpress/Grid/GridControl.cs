@@ -149,8 +149,7 @@ namespace DevExpress.XtraGrid
                 var col = shown[i];
                 var c = new DataGridViewTextBoxColumn
                 {
-                    Name = col.Name ?? col.FieldName,
-                    HeaderText = view.HeaderText(col, " "),
+                    HeaderText = view.HeaderText(col),
                     MinimumWidth = Math.Max(2, col.MinWidth),
                     SortMode = DataGridViewColumnSortMode.Programmatic,
                 };
@@ -199,7 +198,7 @@ namespace DevExpress.XtraGrid
                     var box = Rectangle.FromLTRB(span.Left, top, span.Right, bottom);
                     g.DrawRectangle(pen, box.X - 1, box.Y - 1, box.Width, box.Height);
                     var band = levels[l] as GridBand;
-                    string text = band != null ? band.Caption ?? band.Name : Convert.ToString(levels[l]);
+                    string text = band != null ? band.Caption : Convert.ToString(levels[l]);
                     var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis
                         | (band != null && band.AppearanceHeader.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
                     TextRenderer.DrawText(g, text, e.CellStyle.Font ?? Font, box, e.CellStyle.ForeColor, flags);
@@ -294,8 +293,6 @@ namespace DevExpress.XtraGrid
             else rowColors.Remove(handle);
         }
 
-        internal int RowCount { get { return order.Count; } }
-
         internal int FocusedHandle
         {
             get { return grid.CurrentCell != null && grid.CurrentCell.RowIndex < order.Count ? grid.CurrentCell.RowIndex : InvalidRowHandle; }
@@ -313,16 +310,14 @@ namespace DevExpress.XtraGrid
 
         internal object GetRowCellValue(int handle, GridColumn col) { return col == null ? null : ReadField(GetRow(handle), col.FieldName); }
 
-        /// <summary>A field of a row: a DataRowView's column, or an object's public property or field.</summary>
+        /// <summary>A field of a row: a DataRowView's column, or an object's public property.</summary>
         internal static object ReadField(object row, string field)
         {
             if (row == null || string.IsNullOrEmpty(field)) return null;
             var drv = row as DataRowView;
             if (drv != null) return drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
             var p = TypeDescriptor.GetProperties(row).Find(field, false);
-            if (p != null) return p.GetValue(row);
-            var f = row.GetType().GetField(field);
-            return f == null ? null : f.GetValue(row);
+            return p == null ? null : p.GetValue(row);
         }
 
         internal static string DisplayText(object value)
@@ -344,7 +339,7 @@ namespace DevExpress.XtraGrid
             for (int c = 0; c < shown.Count; c++)
             {
                 var cell = head.CreateCell(c);
-                cell.SetCellValue(view.HeaderText(shown[c], " "));
+                cell.SetCellValue(view.HeaderText(shown[c]));
                 cell.CellStyle = bold;
                 sheet.SetColumnWidth(c, Math.Min(255 * 256, Math.Max(8, shown[c].Width / 7) * 256));
             }
@@ -370,27 +365,15 @@ namespace DevExpress.XtraGrid
 
     public partial class GridSummaryItem
     {
-        protected GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            SummaryType = summaryType;
-            FieldName = fieldName;
-            DisplayFormat = displayFormat;
-        }
-
-        public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
     }
 
+    /// <summary>A group summary as the designer writes it. The grid neither groups rows nor shows summaries,
+    /// so its settings are accepted and not kept.</summary>
     public partial class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
-            : base(summaryType, fieldName, displayFormat)
         {
-            ShowInGroupColumnFooter = showInGroupColumnFooter;
         }
-
-        public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
     public partial class GridGroupSummaryItemCollection : Collection<GridSummaryItem>

@@ -8,12 +8,11 @@ using System.Drawing;
 using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, Never }
+    public enum ShowFilterPanelMode { Never }
 
     /// <summary>A view of a GridControl's data. BeginUpdate/BeginDataUpdate hold the control's relayout until the
     /// matching End call.</summary>
@@ -86,8 +85,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return GridControl == null ? null : GridControl.GetRowCellValue(rowHandle, column); }
 
-        public object GetRowCellValue(int rowHandle, string fieldName) { return GridControl.ReadField(GetRow(rowHandle), fieldName); }
-
         /// <summary>Makes a column for each field of the data source when AutoPopulateColumns is on and the view has none.</summary>
         internal void PopulateColumns(object dataSource)
         {
@@ -95,7 +92,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int index = 0;
             foreach (PropertyDescriptor p in System.Windows.Forms.ListBindingHelper.GetListItemProperties(dataSource))
             {
-                Columns.Add(new GridColumn { FieldName = p.Name, Name = p.Name, Caption = p.DisplayName, Visible = true, VisibleIndex = index++ });
+                Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName, Visible = true, VisibleIndex = index++ });
             }
         }
 
@@ -105,7 +102,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
         }
 
-        internal virtual string HeaderText(GridColumn column, string separator)
+        internal virtual string HeaderText(GridColumn column)
         {
             return string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
         }
@@ -113,13 +110,13 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool IsFixedLeft(GridColumn column) { return false; }
 
         /// <summary>What the header shows, top line first: bands (GridBand) and the column's own caption (string).</summary>
-        internal virtual object[] HeaderLevels(GridColumn column) { return new object[] { HeaderText(column, " ") }; }
+        internal virtual object[] HeaderLevels(GridColumn column) { return new object[] { HeaderText(column) }; }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { CellFocus, None }
+    public enum DrawFocusRectStyle { None }
 
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -133,20 +130,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsBehavior
     {
-        public DefaultBoolean AllowFixedGroups { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowFixedGroups { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool Editable { get; set; } = true;
+        public bool Editable { get; set; }
         public bool ReadOnly { get; set; }
     }
 
     public partial class GridOptionsCustomization
     {
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowQuickHideColumns { get; set; }
+        public bool AllowColumnMoving { get; set; }
         public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
+        public bool AllowGroup { get; set; }
+        public bool AllowFilter { get; set; }
         public bool AllowSort { get; set; } = true;
     }
 
@@ -155,8 +152,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ColumnAutoWidth { get; set; } = true;
         public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public DefaultBoolean ShowVerticalLines { get; set; } = DefaultBoolean.Default;
-        public bool ShowGroupPanel { get; set; } = true;
+        public DefaultBoolean ShowVerticalLines { get; set; }
+        public bool ShowGroupPanel { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
@@ -164,9 +161,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsSelection
     {
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
+        public bool EnableAppearanceFocusedCell { get; set; }
+        public bool EnableAppearanceFocusedRow { get; set; }
+        public bool EnableAppearanceHideSelection { get; set; }
     }
 
     public partial class GridViewAppearances
@@ -259,18 +256,18 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             foreach (var child in band.Children) AddBandColumns(child, visible, result);
         }
 
-        internal override string HeaderText(GridColumn column, string separator)
+        internal override string HeaderText(GridColumn column)
         {
-            return string.Join(separator, HeaderLevels(column).Select(l => l is GridBand ? ((GridBand)l).Caption ?? ((GridBand)l).Name : (string)l));
+            return string.Join(" ", HeaderLevels(column).Select(l => l is GridBand ? ((GridBand)l).Caption : (string)l));
         }
 
         internal override object[] HeaderLevels(GridColumn column)
         {
             var levels = new List<object>();
             for (var b = column.OwnerBand; b != null; b = b.ParentBand) levels.Insert(0, b);
-            string own = base.HeaderText(column, " ");
+            string own = base.HeaderText(column);
             var lastBand = levels.Count == 0 ? null : (GridBand)levels[levels.Count - 1];
-            if (OptionsView.ShowColumnHeaders && (lastBand == null || (lastBand.Caption ?? lastBand.Name) != own)) levels.Add(own);
+            if (OptionsView.ShowColumnHeaders && (lastBand == null || lastBand.Caption != own)) levels.Add(own);
             return levels.ToArray();
         }
 

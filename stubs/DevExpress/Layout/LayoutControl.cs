@@ -41,12 +41,11 @@ namespace DevExpress.XtraLayout
 
         public ControlLookAndFeel LookAndFeel { get; } = new ControlLookAndFeel();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
-        public bool AllowCustomizationMenu { get; set; } = true;
+        public bool AllowCustomizationMenu { get; set; }
 
         /// <summary>The outermost group; its Size is the designed size of the whole layout.</summary>
         public LayoutControlGroup Root
         {
-            get { return root; }
             set
             {
                 root = value;
@@ -79,12 +78,12 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        /// <summary>The control with this Name among the items' controls (or anywhere inside); null when none.</summary>
+        /// <summary>The control with this Name among the items' controls; null when none.</summary>
         public Control GetControlByName(string name)
         {
             foreach (var item in Items.OfType<LayoutControlItem>())
                 if (item.Control != null && item.Control.Name == name) return item.Control;
-            return Controls.Find(name, true).FirstOrDefault();
+            return null;
         }
 
         /// <summary>The item that shows this control; null when none.</summary>
@@ -241,12 +240,7 @@ namespace DevExpress.XtraLayout
         int CaptionWidth(LayoutItem item)
         {
             if (!item.TextVisible || item is EmptySpaceItem || string.IsNullOrEmpty(item.Text)) return 0;
-            return Math.Max(item.TextSize.Width, TextRenderer.MeasureText(item.Text, CaptionFont(item), Size.Empty, TextFormatFlags.NoPadding).Width + 2);
-        }
-
-        Font CaptionFont(BaseLayoutItem item)
-        {
-            return item.AppearanceItemCaption.Options.UseFont ? item.AppearanceItemCaption.Font : Font;
+            return Math.Max(item.TextSize.Width, TextRenderer.MeasureText(item.Text, Font, Size.Empty, TextFormatFlags.NoPadding).Width + 2);
         }
 
         Rectangle Inner(BaseLayoutItem item)
@@ -295,10 +289,8 @@ namespace DevExpress.XtraLayout
         {
             Rectangle r = CaptionRect(item);
             if (r.Width <= 0) return;
-            var a = item.AppearanceItemCaption;
-            a.FillBackground(g, r);
-            Color fore = a.Options.UseForeColor ? a.ForeColor : ForeColor;
-            TextRenderer.DrawText(g, item.Text, CaptionFont(item), r, fore,
+            item.AppearanceItemCaption.FillBackground(g, r);
+            TextRenderer.DrawText(g, item.Text, Font, r, ForeColor,
                 TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPadding);
         }
 

@@ -1,5 +1,4 @@
 // Stands in for DevExpress (XtraLayout items, groups and tabbed groups), written from the callers in 003_VehicleTaxApply.
-using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -20,17 +19,17 @@ namespace DevExpress.XtraLayout.Utils
             Left = left; Right = right; Top = top; Bottom = bottom;
         }
 
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
+        public int Left { get; }
+        public int Right { get; }
+        public int Top { get; }
+        public int Bottom { get; }
     }
 }
 
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, Custom }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal }
+    public enum TextAlignModeGroup { AlignLocal }
 
     /// <summary>An item of a layout: placed at Location with Size inside its group (the designer's values);
     /// Visibility Never hides it and all it holds.</summary>
@@ -40,11 +39,6 @@ namespace DevExpress.XtraLayout
         bool textVisible = true;
         LayoutVisibility visibility;
         internal LayoutControl OwnerControl;
-
-        public BaseLayoutItem()
-        {
-            AppearanceItemCaption.Changed += (s, e) => Owner?.Invalidate();
-        }
 
         public string Name { get; set; }
         public string CustomizationFormText { get; set; }
@@ -78,7 +72,7 @@ namespace DevExpress.XtraLayout
         public Size TextSize { get; set; }
         /// <summary>Gap between caption and control; negative takes the group's OptionsItemText value.</summary>
         public int TextToControlDistance { get; set; } = -1;
-        public bool FillControlToClientArea { get; set; } = true;
+        public bool FillControlToClientArea { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public Size MinSize { get; set; }
     }
@@ -139,7 +133,7 @@ namespace DevExpress.XtraLayout
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public OptionsToolTip OptionsToolTip { get; } = new OptionsToolTip();
         public bool GroupBordersVisible { get; set; } = true;
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
     }
 
     /// <summary>Groups shown as tab pages, one at a time; the user switches pages with the tab headers.</summary>
@@ -162,7 +156,6 @@ namespace DevExpress.XtraLayout
 
         public int SelectedTabPageIndex
         {
-            get { return TabPages.IndexOf(selected); }
             set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value] as LayoutControlGroup; }
         }
     }

@@ -25,8 +25,6 @@ namespace DevExpress.XtraSplashScreen
         /// <summary>Shows a new instance of <paramref name="type"/> (a Form) and paints it at once.</summary>
         public static void ShowForm(Type type)
         {
-            if (type == null || !typeof(Form).IsAssignableFrom(type))
-                throw new ArgumentException("The splash screen type must be a Form.", nameof(type));
             CloseForm();
             current = (Form)Activator.CreateInstance(type);
             current.Show();

@@ -10,16 +10,12 @@ namespace DevExpress.Skins
     {
         public static SkinManager Default { get; } = new SkinManager();
 
-        /// <summary>Set by EnableFormSkins: forms draw their title bar and border with the skin.</summary>
-        internal static bool FormSkinsEnabled;
-
-        // skin name -> resource prefix of its images in the assembly
-        readonly Dictionary<string, string> skins = new Dictionary<string, string>();
+        readonly HashSet<string> skins = new HashSet<string>();
 
         /// <summary>
         /// Registers every skin class of the assembly: a public class with a public constructor
-        /// without parameters and a string[] SkinInfo1 property giving the skin's name and the
-        /// prefix of its resources.
+        /// without parameters and a string[] SkinInfo1 property whose first entry is the skin's name
+        /// (the second, the prefix of its resources, is not used: skins paint nothing).
         /// </summary>
         public void RegisterAssembly(Assembly assembly)
         {
@@ -29,19 +25,19 @@ namespace DevExpress.Skins
                 if (!type.IsClass || type.IsAbstract || info == null || type.GetConstructor(Type.EmptyTypes) == null)
                     continue;
                 string[] nameAndPrefix = (string[])info.GetValue(Activator.CreateInstance(type), null);
-                if (nameAndPrefix != null && nameAndPrefix.Length == 2 && !string.IsNullOrEmpty(nameAndPrefix[0]))
-                    skins[nameAndPrefix[0]] = nameAndPrefix[1];
+                if (nameAndPrefix != null && nameAndPrefix.Length > 0 && !string.IsNullOrEmpty(nameAndPrefix[0]))
+                    skins.Add(nameAndPrefix[0]);
             }
         }
 
         internal bool IsRegistered(string skinName)
         {
-            return skinName != null && skins.ContainsKey(skinName);
+            return skinName != null && skins.Contains(skinName);
         }
 
+        /// <summary>Forms keep the system's title bar and border: skins do not draw them.</summary>
         public static void EnableFormSkins()
         {
-            FormSkinsEnabled = true;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
     /// <summary>A line of a vertical grid: its caption in the header column and its value beside it.</summary>
     public partial class BaseRow
     {
-        public string Name { get; set; } = "";
+        public string Name { get; set; }
         public int Height { get; set; } = -1;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public RowProperties Properties { get; } = new RowProperties();
@@ -41,8 +41,6 @@ namespace DevExpress.XtraVerticalGrid
         public void AddRange(BaseRow[] rows) { foreach (var r in rows) Add(r); }
 
         protected override void InsertItem(int index, BaseRow item) { base.InsertItem(index, item); owner.OnRowsChanged(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); owner.OnRowsChanged(); }
-        protected override void ClearItems() { base.ClearItems(); owner.OnRowsChanged(); }
     }
 
     public partial class VGridAppearanceCollection
@@ -52,7 +50,7 @@ namespace DevExpress.XtraVerticalGrid
 
     public partial class VGridOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
+        public bool Editable { get; set; }
     }
 
     /// <summary>A grid of one record shown vertically: one line per row with the row's caption in the header
@@ -76,7 +74,7 @@ namespace DevExpress.XtraVerticalGrid
         public VGridAppearanceCollection Appearance { get; } = new VGridAppearanceCollection();
         public VGridOptionsBehavior OptionsBehavior { get; } = new VGridOptionsBehavior();
         public int RowHeaderWidth { get; set; } = 100;
-        public int RecordWidth { get; set; } = 100;
+        public int RecordWidth { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -146,9 +144,8 @@ namespace DevExpress.XtraVerticalGrid
                         g.FillRectangle(headerBrush, caption);
                         TextRenderer.DrawText(g, row.Properties.Caption, Font, Rectangle.Inflate(caption, -4, 0), ForeColor,
                             TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
-                        var options = row.Appearance.Options.UseTextOptions ? row.Appearance.TextOptions : Appearance.RecordValue.TextOptions;
                         TextRenderer.DrawText(g, Convert.ToString(row.Properties.Value), Font, Rectangle.Inflate(value, -4, 0), ForeColor,
-                            options.ToFormatFlags(HorzAlignment.Near));
+                            TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
                         g.DrawLine(line, 0, y + h - 1, width, y + h - 1);
                         g.DrawLine(line, header, y, header, y + h - 1);
                     }

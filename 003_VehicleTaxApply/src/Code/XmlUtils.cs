@@ -389,6 +389,11 @@ namespace VehicleTaxApply.Code
                         vpItem.Status = Convert.ToInt32(item.SelectSingleNode("Status").InnerText);
                         vpItem.EntName = item.SelectSingleNode("EntName").InnerText;
                     }
+                    else
+                    {
+                        // A report names its maker once, in V_MN.
+                        vpItem.EntName = item_MN.InnerText;
+                    }
                     vpItem.V_ID = item.SelectSingleNode("V_ID").InnerText;
                     vpItem.V_SN = item.SelectSingleNode("V_SN").InnerText;
                     vpItem.V_MC = item.SelectSingleNode("V_MC").InnerText;
@@ -422,6 +427,12 @@ namespace VehicleTaxApply.Code
                     foreach (XmlNode itemItems in tItems)
                     {
                         // Add a new node.
+                        // A report repeats V_SE and V_SV as items CA0022 and CA0023, which
+                        // GenerateXML adds again from those fields.
+                        if (isExternalXml && (itemItems.Attributes["ID"].Value == "CA0022" || itemItems.Attributes["ID"].Value == "CA0023"))
+                        {
+                            continue;
+                        }
                         var ItemsElem = new Item();
                         // Each child under ITEMS must carry both ID and VALUE attributes, or the
                         // whole read fails.

@@ -129,14 +129,6 @@ namespace VehicleTaxApply.Forms
                         if (File.Exists(file.Split('，')[0]))
                         {
                             List<VehPriceItem> List_item = XmlUtils.ReadXML(file.Split('，')[0], true);
-                            // A report's records carry no EntName, and GenerateXML writes V_SE and
-                            // V_SV as items CA0022 and CA0023 again: take the maker name that
-                            // ReadXML just read from this file's V_MN, and drop the read copies.
-                            foreach (VehPriceItem v in List_item)
-                            {
-                                v.EntName = MainForm.填报单位;
-                                v.Items.RemoveAll(i => i.ID == "CA0022" || i.ID == "CA0023");
-                            }
                             if (List_item.Count > 0)
                             {
                                 // A list whose V_MC differs from the first merged list's is

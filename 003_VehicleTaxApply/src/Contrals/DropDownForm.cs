@@ -46,9 +46,29 @@ namespace VehicleTaxApply.Contrals
         }
 
         /// <summary>
+        /// 下拉控件的外观：只读显示框加右侧下拉按钮，点任一处都打开列表；列表面板竖排、随内容伸缩
+        /// </summary>
+        public static void SetUp(Control owner, TextBox textBox, FlowLayoutPanel panel, EventHandler open)
+        {
+            textBox.ReadOnly = true;
+            textBox.BackColor = SystemColors.Window;
+            textBox.Dock = DockStyle.Fill;
+            textBox.Click += open;
+            panel.FlowDirection = FlowDirection.TopDown;
+            panel.WrapContents = false;
+            panel.AutoSize = true;
+            panel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            panel.BorderStyle = BorderStyle.FixedSingle;
+            panel.BackColor = SystemColors.Window;
+            owner.Controls.Add(textBox);
+            owner.Controls.Add(CreateButton(open));
+            owner.Size = new Size(150, 20);
+        }
+
+        /// <summary>
         /// 控件右侧的下拉按钮（画一个向下的三角，矮的按钮也放得下）
         /// </summary>
-        public static Button CreateButton(EventHandler click)
+        private static Button CreateButton(EventHandler click)
         {
             Button button = new Button();
             button.Width = 20;

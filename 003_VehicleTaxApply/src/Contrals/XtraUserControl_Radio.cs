@@ -10,27 +10,13 @@ namespace VehicleTaxApply.Contrals
     public class XtraUserControl_Radio : DevExpress.XtraEditors.XtraUserControl
     {
         private readonly TextBox textBox = new TextBox();
-        private readonly Button button;
         private readonly FlowLayoutPanel panel = new FlowLayoutPanel();
         private string value = string.Empty;
         private DropDownForm dropDown;
 
         public XtraUserControl_Radio()
         {
-            textBox.ReadOnly = true;
-            textBox.BackColor = SystemColors.Window;
-            textBox.Dock = DockStyle.Fill;
-            textBox.Click += new EventHandler(ShowChoices);
-            button = DropDownForm.CreateButton(new EventHandler(ShowChoices));
-            panel.FlowDirection = FlowDirection.TopDown;
-            panel.WrapContents = false;
-            panel.AutoSize = true;
-            panel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            panel.BorderStyle = BorderStyle.FixedSingle;
-            panel.BackColor = SystemColors.Window;
-            Controls.Add(textBox);
-            Controls.Add(button);
-            Size = new Size(150, 20);
+            DropDownForm.SetUp(this, textBox, panel, new EventHandler(ShowChoices));
         }
 
         /// <summary>

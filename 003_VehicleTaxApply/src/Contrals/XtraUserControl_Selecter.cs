@@ -13,7 +13,6 @@ namespace VehicleTaxApply.Contrals
     public class XtraUserControl_Selecter : DevExpress.XtraEditors.XtraUserControl
     {
         private readonly TextBox textBox = new TextBox();
-        private readonly Button button;
         private readonly FlowLayoutPanel panel = new FlowLayoutPanel();
         private NameValuePair[] pairs = new NameValuePair[0];
         private NameValuePair other;
@@ -29,17 +28,7 @@ namespace VehicleTaxApply.Contrals
 
         public XtraUserControl_Selecter()
         {
-            textBox.ReadOnly = true;
-            textBox.BackColor = SystemColors.Window;
-            textBox.Dock = DockStyle.Fill;
-            textBox.Click += new EventHandler(ShowChecks);
-            button = DropDownForm.CreateButton(new EventHandler(ShowChecks));
-            panel.FlowDirection = FlowDirection.TopDown;
-            panel.WrapContents = false;
-            panel.AutoSize = true;
-            panel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            panel.BorderStyle = BorderStyle.FixedSingle;
-            panel.BackColor = SystemColors.Window;
+            DropDownForm.SetUp(this, textBox, panel, new EventHandler(ShowChecks));
             CheckOther.Text = "其它";
             CheckOther.AutoSize = true;
             CheckOther.CheckedChanged += delegate
@@ -50,9 +39,6 @@ namespace VehicleTaxApply.Contrals
             TextOther.Width = 200;
             TextOther.Enabled = false;
             TextOther.TextChanged += delegate { textBox.Text = Text; };
-            Controls.Add(textBox);
-            Controls.Add(button);
-            Size = new Size(150, 20);
         }
 
         /// <summary>

@@ -78,9 +78,9 @@ public class ToolJobTests : IDisposable
         return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
     }
 
-    // Runs a handler and answers each modal window it opens: a message with OK (its text is returned),
-    // another window is first shown to onDialog, a file dialog takes its file name into the test's
-    // folder and is accepted with Save or Open.
+    // Runs a handler and answers each modal window it opens: a message with its first button, OK or 是
+    // (its text is returned), another window is first shown to onDialog, a file dialog takes its file
+    // name into the test's folder and is accepted with Save or Open.
     List<string> Answer(Action handler, Action<Form> onDialog = null)
     {
         var messages = new List<string>();
@@ -100,7 +100,7 @@ public class ToolJobTests : IDisposable
                 }
                 if (open.GetType().Name == "MessageForm") messages.Add(open.Controls[0].Text);
                 else if (onDialog != null) onDialog(open);
-                if (open.Modal) open.DialogResult = DialogResult.OK;
+                if (open.Modal) open.DialogResult = open.GetType().Name == "MessageForm" ? All(open).OfType<Button>().First().DialogResult : DialogResult.OK;
             };
             timer.Start();
             handler();
@@ -348,6 +348,28 @@ public class ToolJobTests : IDisposable
             Assert.Equal(new[] { "LFV10001", "LFV10002", "LFV10003" }, shown.Select(v => v.V_SN));
             Assert.False(Field<Control>(form, "simpleButtonSave").Enabled);
             Assert.EndsWith("240105", form.Text);
+
+            // Closing after a change: the history file is not written over the working data; with the
+            // working data shown again, a change brings the question and 是 saves it.
+            string temp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Res", "temp.xml");
+            Action close = () => Call(form, "MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false));
+            shown[0].FP = "99999";
+            Assert.Empty(Answer(close));
+            Assert.False(File.Exists(temp));
+            try
+            {
+                XmlUtils.GenerateXML(Five(), temp, true);
+                Answer(() => Call(form, "barButtonItem_HisDataList_ItemClick", null, null), dialog =>
+                {
+                    var grid = Field<GridControl>(dialog, "gridControl1");
+                    ((GridView)grid.MainView).FocusedRowHandle = 2;
+                    Call(dialog, "gridControl1_DoubleClick", grid, EventArgs.Empty);
+                });
+                ((List<VehPriceItem>)Field<GridControl>(form, "gridControl_PZ").DataSource)[0].FP = "99999";
+                Assert.Equal(new[] { "您修改过数据，是否保存？", "保存成功。" }, Answer(close));
+                Assert.Equal("99999", XmlUtils.ReadXML(temp, false)[0].FP);
+            }
+            finally { File.Delete(temp); }
         }
     }
 }

@@ -561,7 +561,7 @@ namespace VehicleTaxApply
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (IsModified() && XtraMessageBox.Show("您修改过数据，是否保存？", "提示：", System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (simpleButtonSave.Enabled && IsModified() && XtraMessageBox.Show("您修改过数据，是否保存？", "提示：", System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 simpleButtonSave_Click(null, null);
             }

@@ -1,10 +1,9 @@
 // Stands in for the update service (UpdateServiceSoap: GetVersion, GetDate) and the notices service (IGetNotices:
-// HelloWorld, GetAllInfoContent): a plain HttpListener that answers the SOAP 1.1 calls of the program's WCF proxies
+// GetAllInfoContent): a plain HttpListener that answers the SOAP 1.1 calls of the program's WCF proxies
 // from the files of a data folder:
 //   products/<product>/version.txt   the version GetVersion answers for that product
 //   products/<product>/package.txt   the bytes GetDate answers for that product
 //   notices.xml                      <notice date="yyyy-MM-dd" title="...">content</notice> (date "today": the day asked)
-//   hello.txt                        what HelloWorld answers
 using System;
 using System.Globalization;
 using System.IO;
@@ -112,9 +111,6 @@ namespace ServiceStandIn
                     break;
                 case "GetDate":
                     result = Convert.ToBase64String(File.ReadAllBytes(ProductFile(Argument(call, "productsName"), "package.txt")));
-                    break;
-                case "HelloWorld":
-                    result = File.ReadAllText(Path.Combine(dataFolder, "hello.txt")).Trim();
                     break;
                 case "GetAllInfoContent":
                     result = Notices(Argument(call, "frmDate"));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LocalizationCHS;
 using DevExpress.LookAndFeel;
@@ -99,6 +100,44 @@ public class LocalizationTests
         XtraPivotGridLocalizer.Activate();
         Assert.Equal("隐藏", PivotGridLocalizer.Active.GetLocalizedString(PivotGridStringId.Hidden));
         Assert.Equal("隐藏", XtraLocalizer<PivotGridStringId>.Active.GetLocalizedString(PivotGridStringId.Hidden));
+    }
+
+    [Fact]
+    public void Paired_ids_each_keep_their_own_text()
+    {
+        var bars = new XtraBarsLocalizer();
+        Assert.Equal("在功能区下方显示快速访问工具栏 (&P)", bars.GetLocalizedString(BarString.QAToolbarShowBelowTheRibbonMenu));
+        Assert.Equal("在功能区上方显示快速访问工具栏 (&P)", bars.GetLocalizedString(BarString.QAToolbarShowAboveTheRibbonMenu));
+
+        var charts = new XtraChartsLocalizer();
+        Assert.Equal("StripLimit对象的轴值属性不能设置为空。", charts.GetLocalizedString(ChartStringId.MsgStripLimitAxisValue));
+        Assert.Equal("线的长度应大于或等于0且小于1000。", charts.GetLocalizedString(ChartStringId.MsgStripLineSizeInPixels));
+
+        string[] intervals = new XtraGridLocalizer().GetLocalizedString(GridStringId.GridOutlookIntervals).Split(';');
+        Assert.Equal(new[] { "三周后", "本月末", "下个月", "下个月之后", "" }, intervals.Skip(intervals.Length - 5));
+
+        var printing = new XtraPrintingLocalizer();
+        Assert.Equal("纯文本", printing.GetLocalizedString(PreviewStringId.RibbonExportMenuTXTItemDescription));
+        Assert.Equal("RTF格式", printing.GetLocalizedString(PreviewStringId.RibbonExportMenuRTFItemDescription));
+        Assert.Equal("XPS", printing.GetLocalizedString(PreviewStringId.RibbonExportMenuXPSItemDescription));
+
+        var pivot = new XtraPivotGridLocalizer();
+        Assert.Equal("合计", pivot.GetLocalizedString(PivotGridStringId.SummaryFormatter_Sum_Caption));
+        Assert.Equal("计数", pivot.GetLocalizedString(PivotGridStringId.SummaryFormatter_Count_Caption));
+        Assert.Equal("向上", pivot.GetLocalizedString(PivotGridStringId.TrendDirectionUp));
+        Assert.Equal("向下", pivot.GetLocalizedString(PivotGridStringId.TrendDirectionDown));
+        Assert.Equal("拖动列至此", pivot.GetLocalizedString(PivotGridStringId.NoneColumnAreaText));
+        Assert.Equal("拖动行至此", pivot.GetLocalizedString(PivotGridStringId.NoneRowAreaText));
+        Assert.Equal("{0} 平均值", pivot.GetLocalizedString(PivotGridStringId.SummaryTypeFormat_Average));
+        Assert.Equal("{0} 标准差", pivot.GetLocalizedString(PivotGridStringId.SummaryTypeFormat_StdDev));
+
+        var treeList = new XtraTreeListLocalizer();
+        Assert.NotEqual(treeList.GetLocalizedString(TreeListStringId.MenuColumnColumnCustomization),
+            treeList.GetLocalizedString(TreeListStringId.MenuColumnShowFooter));
+
+        var reports = new XtraReportsLocalizer();
+        Assert.Equal("使高度相等（&H）", reports.GetLocalizedString(ReportStringId.MenuCaption_SizeToControlHeight));
+        Assert.Equal("按网格调整大小（&D）", reports.GetLocalizedString(ReportStringId.MenuCaption_SizeToGrid));
     }
 
     [Fact]

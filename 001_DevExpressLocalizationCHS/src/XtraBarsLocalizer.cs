@@ -42,8 +42,8 @@ namespace DevExpress.LocalizationCHS {
                 case BarString.RibbonPageGroupAlignment_Full: return "淡出";
                 case BarString.RibbonPageGroupAlignment_Far: return "展开";
                 case BarString.RibbonPageGroupAlignment_Fill: return "随机";
-                case BarString.QAToolbarShowBelowTheRibbonMenu: return "在功能区上方显示快速访问工具栏 (&P)";
-                case BarString.QAToolbarShowAboveTheRibbonMenu: return "在功能区下方显示快速访问工具栏 (&P)";
+                case BarString.QAToolbarShowBelowTheRibbonMenu: return "在功能区下方显示快速访问工具栏 (&P)";
+                case BarString.QAToolbarShowAboveTheRibbonMenu: return "在功能区上方显示快速访问工具栏 (&P)";
                 case BarString.QAToolbar_RemoveItemLinkName: return "从快速访问工具栏删除 (&R)";
                 case BarString.QAToolbar_AddItemLinkName: return "添加到快速访问工具栏 (&A)";
                 case BarString.RibbonMinimizeCommand: return "功能区最小化 (&N)";

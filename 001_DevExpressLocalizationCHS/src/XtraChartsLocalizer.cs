@@ -105,8 +105,8 @@ namespace DevExpress.LocalizationCHS {
             AddString(ChartStringId.MsgBadIndent, "缩进量应该大于等于0。");
             AddString(ChartStringId.MsgBadPercentOptionsValuePrecision, "百分数值的精度应该大于0。");
             AddString(ChartStringId.MsgBadPercentOptionsPercentagePrecision, "百分比精度应大于0。");
-            AddString(ChartStringId.MsgStripLimitAxisValue, "线的长度应大于或等于0且小于1000。");
-            AddString(ChartStringId.MsgStripLineSizeInPixels, "StripLimit对象的轴值属性不能设置为空。");
+            AddString(ChartStringId.MsgStripLimitAxisValue, "StripLimit对象的轴值属性不能设置为空。");
+            AddString(ChartStringId.MsgStripLineSizeInPixels, "线的长度应大于或等于0且小于1000。");
             AddString(ChartStringId.MsgStripLineEqualMinMax, "标记线的最大极限和最小极限不能相同。");
             AddString(ChartStringId.MsgStripLineMinLessThanMax, "标记线的最小极限必须小于最大极限。");
             AddString(ChartStringId.MsgStripLineMaxGreaterThanMin, "标记线的最大极限必须大于最小极限。");

@@ -121,7 +121,7 @@ namespace DevExpress.LocalizationCHS
                 // slots between entries, and the single space, are positional placeholders;
                 // removing or adding a separator shifts every later caption onto the wrong
                 // interval.
-                case GridStringId.GridOutlookIntervals: return "更早;上个月;本月初;三周前;两周前;上周;;;;;;;;昨天;今天;明天; ;;;;;;;下周;两周后;三周后;下个月;下个月之后;";
+                case GridStringId.GridOutlookIntervals: return "更早;上个月;本月初;三周前;两周前;上周;;;;;;;;昨天;今天;明天; ;;;;;;;下周;两周后;三周后;本月末;下个月;下个月之后;";
                 case GridStringId.FilterBuilderOkButton: return "确定 (&O)";
                 case GridStringId.FilterBuilderCancelButton: return "取消 (&C)";
                 case GridStringId.FilterBuilderApplyButton: return "应用 (&A)";

@@ -46,9 +46,9 @@ namespace DevExpress.LocalizationCHS
             switch (id)
             {
                 case PivotGridStringId.NoneColumnAreaText:
-                    return "拖动行至此";
-                case PivotGridStringId.NoneRowAreaText:
                     return "拖动列至此";
+                case PivotGridStringId.NoneRowAreaText:
+                    return "拖动行至此";
                 case PivotGridStringId.NoneFilterAreaText:
                     return "拖动过滤字段至此";
                 case PivotGridStringId.NoneDataAreaText:
@@ -106,13 +106,13 @@ namespace DevExpress.LocalizationCHS
                 case PivotGridStringId.SummaryTypeFormat_Count:
                     return "{0} 计数";
                 case PivotGridStringId.SummaryTypeFormat_Average:
-                    return "{0} 合计";
+                    return "{0} 平均值";
                 case PivotGridStringId.SummaryTypeFormat_Min:
                     return "{0} 最小值";
                 case PivotGridStringId.SummaryTypeFormat_Max:
                     return "{0} 最大值";
                 case PivotGridStringId.SummaryTypeFormat_StdDev:
-                    return "{0} 平均值";
+                    return "{0} 标准差";
                 case PivotGridStringId.SummaryTypeFormat_StdDevp:
                     return "{0} 标准差估计";
                 case PivotGridStringId.SummaryTypeFormat_StdDeviance:
@@ -224,9 +224,9 @@ namespace DevExpress.LocalizationCHS
                 case PivotGridStringId.MultiselectedCellDrillDenied:
                     return "多选时不能显示详细. 每个区域只能选择一项.";
                 case PivotGridStringId.TrendDirectionUp:
-                    return "向下";
-                case PivotGridStringId.TrendDirectionDown:
                     return "向上";
+                case PivotGridStringId.TrendDirectionDown:
+                    return "向下";
                 case PivotGridStringId.TrendDirectionNone:
                     return "不变";
                 case PivotGridStringId.FormatRuleHelperBad:
@@ -236,9 +236,9 @@ namespace DevExpress.LocalizationCHS
                 case PivotGridStringId.FormatRuleHelperNeutral:
                     return "普通";
                 case PivotGridStringId.SummaryFormatter_Sum_Caption:
-                    return "计数";
-                case PivotGridStringId.SummaryFormatter_Count_Caption:
                     return "合计";
+                case PivotGridStringId.SummaryFormatter_Count_Caption:
+                    return "计数";
                 case PivotGridStringId.SummaryFormatter_Min_Caption:
                     return "最小值";
                 case PivotGridStringId.SummaryFormatter_Max_Caption:

@@ -1072,29 +1072,27 @@ namespace DevExpress.LocalizationCHS {
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuPDFItemDescription:
 					return "Adobe PDF格式";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuHTMLItemDescription:
-					return "纯文本";
+					return "HTML网页";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuTXTItemDescription:
-					return "CSV逗号分割文件";
+					return "纯文本";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuCSVItemDescription:
-					return "单文件网页";
+					return "CSV逗号分割文件";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuMHTItemDescription:
-					return "Excel 2000-2003工作簿";
+					return "单文件网页";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuXLSItemDescription:
-					return "Excel 2007工作簿";
+					return "Excel 2000-2003工作簿";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuXLSXItemDescription:
-					return "RTF格式";
+					return "Excel 2007工作簿";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuRTFItemDescription:
-					return "BMP, GIF, JPEG, PNG, TIFF, EMF, WMF";
+					return "RTF格式";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuIMGItemDescription:
-					return "XPS";
+					return "BMP, GIF, JPEG, PNG, TIFF, EMF, WMF";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonExportMenuXPSItemDescription:
-					// This returns a single space rather than an empty string. The same applies to
-					// the custom margins description below. In both cases the entry counts as
-					// translated, so the default wording is not used and UnParseString is not
-					// raised.
-					return " ";
+					return "XPS";
 				#endregion
 				#region Margins kind description
+				// A single space rather than an empty string: the entry counts as translated, so
+				// the default wording is not used and UnParseString is not raised.
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.Msg_MarginsCustomDescription:
 					return " ";
 				case DevExpress.XtraPrinting.Localization.PreviewStringId.Msg_MarginsNormalDescription:

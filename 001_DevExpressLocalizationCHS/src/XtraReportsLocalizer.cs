@@ -118,10 +118,8 @@ namespace DevExpress.LocalizationCHS {
 				case ReportStringId.Mnu_ControlSendToBack: return "置于底层（&S）";
 				case ReportStringId.Mnu_LockCtrlToGrid: return "对齐到网格（&G）";
 				case ReportStringId.Mnu_RowCellInsert: return "插入（&I）";
-				// Two items in one menu share the same &A key, so pressing Alt+A moves between
-				// them instead of choosing one at once.
 				case ReportStringId.Mnu_RowInsertAbove: return "行以上（&A）";
-				case ReportStringId.Mnu_RowInsertBelow: return "行以下（&A）";
+				case ReportStringId.Mnu_RowInsertBelow: return "行以下（&B）";
 				case ReportStringId.Mnu_CellInsertLeft: return "列以左（&L）";
 				case ReportStringId.Mnu_CellInsertRight: return "列以右（&R）";
 				case ReportStringId.Mnu_ColCellInsert: return "单元格（&C）";
@@ -281,10 +279,9 @@ namespace DevExpress.LocalizationCHS {
 				case ReportStringId.ExceptionWrongFileFormat: return "不正确的文件格式";
 				case ReportStringId.Misc_Styles: return "样式";
 				// The text is a file dialog filter: the parts between | alternate display text and
-				// pattern, so the count of | must stay odd. Here the display text is wrapped in
-				// full-width brackets, and the patterns *.repss and *.* are what actually filter
-				// the files.
-				case ReportStringId.FileFilter_ExternalStyles: return "报表样式表文件（(*.repss)|*.repss|所有文件(*.*)|*.*）";
+				// pattern, so the count of | must stay odd; the patterns *.repss and *.* are what
+				// actually filter the files.
+				case ReportStringId.FileFilter_ExternalStyles: return "报表样式表文件（*.repss）|*.repss|所有文件（*.*）|*.*";
 
 				case ReportStringId.Cmd_AddStyle: return "添加样式";
 				case ReportStringId.Cmd_RemoveStyle: return "移除样式";
@@ -368,8 +365,8 @@ namespace DevExpress.LocalizationCHS {
 				case ReportStringId.MenuCaption_AlignBottom: return "底端对齐（&B）";
 				case ReportStringId.MenuCaption_SnapToGrid: return "对齐至网格（&G）";
 				case ReportStringId.MenuCaption_SizeToControlWidth: return "使宽度相等（&W）";
-				case ReportStringId.MenuCaption_SizeToControlHeight: return "按网格调整大小（&D）";
-				case ReportStringId.MenuCaption_SizeToGrid: return "使高度相等（&H）";
+				case ReportStringId.MenuCaption_SizeToControlHeight: return "使高度相等（&H）";
+				case ReportStringId.MenuCaption_SizeToGrid: return "按网格调整大小（&D）";
 				case ReportStringId.MenuCaption_SizeToControl: return "使大小相等（&B）";
 				case ReportStringId.MenuCaption_EqualSpacingHorizontal: return "使占用空间相等（&E）";
 				case ReportStringId.MenuCaption_IncreaseSpacingHorizontal: return "增加（&I）";
@@ -415,8 +412,8 @@ namespace DevExpress.LocalizationCHS {
 				case ReportStringId.ToolBarButtonCaption_AlignBottom: return "底端对齐选定的控件";
 				case ReportStringId.ToolBarButtonCaption_SnapToGrid: return "选定的控件对齐至网格";
 				case ReportStringId.ToolBarButtonCaption_SizeToControlWidth: return "使选定的控件大小相等";
-				case ReportStringId.ToolBarButtonCaption_SizeToControlHeight: return "按网格调整选定控件的大小";
-				case ReportStringId.ToolBarButtonCaption_SizeToGrid: return "使选定的控件高度相等";
+				case ReportStringId.ToolBarButtonCaption_SizeToControlHeight: return "使选定的控件高度相等";
+				case ReportStringId.ToolBarButtonCaption_SizeToGrid: return "按网格调整选定控件的大小";
 				case ReportStringId.ToolBarButtonCaption_SizeToControl: return "使选定的控件大小相等";
 				case ReportStringId.ToolBarButtonCaption_EqualSpacingHorizontal: return "使选定的控件间距相等";
 				case ReportStringId.ToolBarButtonCaption_IncreaseSpacingHorizontal: return "增加选定控件的间距";

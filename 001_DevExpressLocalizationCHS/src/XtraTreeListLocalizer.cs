@@ -64,7 +64,7 @@ namespace DevExpress.LocalizationCHS
 				case TreeListStringId.MenuColumnBestFitAllColumns:
 					return "调整所有列宽";
 				case TreeListStringId.MenuColumnShowFooter:
-					return "选择显示列";
+					return "显示页脚";
 				case TreeListStringId.MenuColumn_Header:
 					return "列名首标";
 				case TreeListStringId.PrintDesigner_Name:

@@ -168,6 +168,11 @@ public class ConfirmTests
             Assert.Equal(LayoutVisibility.Always, shown("排气量"));
             Field<TextEdit>(form, "textEdit_座位").Text = "20";
             Assert.Equal(LayoutVisibility.Never, shown("排气量"));
+
+            // A cleared category leaves the fields as they are, and the check asks for one.
+            Field<LookUpEdit>(form, "textEdit_车辆类型").EditValue = null;
+            form.Page2Object(form.Result);
+            Assert.Contains("车辆类型", CheckUtils.Check(form.Result).Keys);
         }
     }
 

@@ -61,6 +61,11 @@ public class DataJobTests
                 read[i].V_CC = rows[i].V_CC = ""; // derived from V_BC in the file
                 Assert.True(read[i].Equals(rows[i]), rows[i].V_SN);
             }
+
+            // A serial number shorter than its four-character maker part is saved too.
+            rows[0].V_SN = "123";
+            XmlUtils.GenerateXML(rows, XmlUtils.localXmlPath, true);
+            Assert.Equal("123", XmlUtils.ReadXML()[0].V_SN);
         }
         finally { File.Delete(file); }
     }
@@ -129,6 +134,7 @@ public class DataJobTests
     [InlineData("two makers", "厂家代码不同，不能导出。")]
     [InlineData("wrong new row", "存在错误数据，无法导出。请重新确认标红数据行的数据。")]
     [InlineData("unpriced temp row", "存在未填写价格的配置，请全部填写完价格后再导出。")]
+    [InlineData("half-priced temp row", "存在未填写价格的配置，请全部填写完价格后再导出。")]
     [InlineData("bad temp price", "请填写正确的价格信息。")]
     public void ExportChecksStopItWithTheirMessages(string kind, string expected)
     {
@@ -136,7 +142,7 @@ public class DataJobTests
         if (kind == "two makers") rows.Add(Row("65432107000003", 2));
         if (kind == "wrong new row") rows.Add(Row("", 1));
         if (kind == "unchanged") rows[1].Status = 0;
-        var temp = Row("12345607000101", 1, kind == "bad temp price" ? "abc" : "0", "0");
+        var temp = Row("12345607000101", 1, kind == "bad temp price" ? "abc" : "0", kind == "half-priced temp row" ? "110000" : "0");
         temp.IS_TEMP = 1;
         if (kind != "unchanged") rows.Add(temp);
 
@@ -244,6 +250,14 @@ public class DataJobTests
         else Assert.Contains(errorKey, errors.Keys);
         // Form_Confirm hides the Get不填内容 fields of the category, so none of them may be asked for.
         Assert.DoesNotContain(errorKey, DataDictionary.Get不填内容(DictionaryUtils.Cllb[bc]));
+    }
+
+    [Fact]
+    public void CheckUtilsReportsACheckThatCannotFinish()
+    {
+        var v = Row("");
+        v.V_BC = "99"; // a category that the dictionary does not know
+        Assert.Equal(new[] { "校验" }, CheckUtils.Check(v).Keys.ToArray());
     }
 
     [Fact]

@@ -232,6 +232,8 @@ public class ToolJobTests : IDisposable
         var form = new Form_FileSplit(Five());
         Field<RadioGroup>(form, "radioGroup1").EditValue = "数量";
         Assert.Equal(new[] { "请输入每组的条数。" }, Answer(() => Call(form, "simpleButton_StartSplit_Click", null, EventArgs.Empty)));
+        Field<TextEdit>(form, "textEdit_MaxNum").Text = "两";
+        Assert.Equal(new[] { "请输入每组的条数。" }, Answer(() => Call(form, "simpleButton_StartSplit_Click", null, EventArgs.Empty)));
         Assert.Empty(Directory.GetFiles(dir));
     }
 
@@ -278,6 +280,15 @@ public class ToolJobTests : IDisposable
         var form = new Form_FileCombo();
 
         Assert.Equal(new[] { "所选文件和已选文件的企业代码不一致,不能合并" }, Add(form, rep1, rep2, other));
+        // A report that lacks an element is refused and left on disk.
+        string damaged = Write("damaged.xml", rows.GetRange(0, 1), false);
+        var doc = new System.Xml.XmlDocument();
+        doc.Load(damaged);
+        System.Xml.XmlNode yx = doc.SelectSingleNode("//YX");
+        yx.ParentNode.RemoveChild(yx);
+        doc.Save(damaged);
+        Assert.Equal(new[] { "文件读取失败，请检查是否为上报数据文件。" }, Add(form, damaged));
+        Assert.True(File.Exists(damaged));
         Field<SaveFileDialog>(form, "saveFileDialog").FileName = merged;
         Assert.Equal(new[] { "合并完成" }, Answer(() => Call(form, "simpleButton_Combo_Click", null, EventArgs.Empty)));
         // The same report as the one written from all five rows at once, maker name and items included.
@@ -370,6 +381,14 @@ public class ToolJobTests : IDisposable
                 Assert.Equal("99999", XmlUtils.ReadXML(temp, false)[0].FP);
             }
             finally { File.Delete(temp); }
+        }
+
+        // With no history folder the list still offers the current data.
+        MainForm.LocalHisPath = Path.Combine(dir, "none") + Path.DirectorySeparatorChar;
+        using (var list = new Form_HisList())
+        {
+            Call(list, "InitGrid");
+            Assert.Equal(new[] { "当前编辑数据" }, ((List<HisItem>)Field<GridControl>(list, "gridControl1").DataSource).Select(h => h.FileName));
         }
     }
 }

@@ -46,10 +46,12 @@ namespace VehicleTaxApply
                 // Falls back to "VehicleTaxApply" when no product name is set.
                 var name = string.IsNullOrEmpty(Properties.Settings.Default.ProductName) ? "VehicleTaxApply" : Properties.Settings.Default.ProductName;
                 version = updateService.GetVersion(name);
+                updateService.Close();
                 return true;
             }
             catch (Exception)
             {
+                if (updateService != null) updateService.Abort();
                 return false;
             }
         }
@@ -302,21 +304,21 @@ namespace VehicleTaxApply
                     }
                 }
 
-                // For temporary rows the export is blocked only when FP and AP are both non-empty
-                // and both not above zero. A row with an empty FP or AP passes this check.
+                // For temporary rows the export is blocked when a price is present but not above
+                // zero, or when only one of FP and AP is empty. A row with both prices empty
+                // (本期不报价) passes this check.
                 foreach (var item in list)
                 {
                     try
                     {
                         if (item.IS_TEMP == 1)
                         {
-                            if (!string.IsNullOrEmpty(item.FP) && !(System.Convert.ToDouble(item.FP) > 0))
+                            if (string.IsNullOrEmpty(item.FP) != string.IsNullOrEmpty(item.AP)
+                                || (!string.IsNullOrEmpty(item.FP) && !(System.Convert.ToDouble(item.FP) > 0))
+                                || (!string.IsNullOrEmpty(item.AP) && !(Convert.ToDouble(item.AP) > 0)))
                             {
-                                if (!string.IsNullOrEmpty(item.AP) && !(Convert.ToDouble(item.AP) > 0))
-                                {
-                                    XtraMessageBox.Show("存在未填写价格的配置，请全部填写完价格后再导出。");
-                                    return;
-                                }
+                                XtraMessageBox.Show("存在未填写价格的配置，请全部填写完价格后再导出。");
+                                return;
                             }
                         }
                     }
@@ -339,6 +341,7 @@ namespace VehicleTaxApply
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show("导出失败。");
             }
         }
 
@@ -503,6 +506,7 @@ namespace VehicleTaxApply
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show("导出失败。");
             }
         }
 

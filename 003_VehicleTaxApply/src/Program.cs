@@ -77,6 +77,9 @@ namespace VehicleTaxApply
                 // layouts show their translated texts.
                 GridLocalizer.Active = new XtraGridLocalizer();
                 LayoutLocalizer.Active = new XtraLayoutLocalizer();
+                // Both must run before the first window, the splash screen, is created.
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
                 //加载皮肤
                 DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreenMain));
                 // The skin assembly must be registered before SetSkinStyle, because the skin is
@@ -86,8 +89,6 @@ namespace VehicleTaxApply
                 SkinManager.EnableFormSkins();
                 //全局字体设置
                 AppearanceObject.DefaultFont = new System.Drawing.Font("Segoe UI", 11F);
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new MainForm());
             }
             else
@@ -411,7 +412,8 @@ namespace VehicleTaxApply
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Built from fields that both Equals and Equals_Main compare, so equal items hash alike.
+            return (EntName + "|" + Country + "|" + V_BM + "|" + V_SE + "|" + V_SV).GetHashCode();
         }
         /// <summary>
         /// 比较主表数据(车价主要数据）
@@ -556,10 +558,9 @@ namespace VehicleTaxApply
             else
             {//不为空则检验方式
                 //车架号前4位
-                string wmi = V_SN.Substring(0, 4).TrimStart('0');
-                // The first four characters of V_SN, with leading zeros removed, are the key into
-                // Gbdm. Example: "00AB…" looks up "AB". A V_SN shorter than four characters makes
-                // Substring throw.
+                string wmi = V_SN.Substring(0, Math.Min(4, V_SN.Length)).TrimStart('0');
+                // The first four characters of V_SN (all of a shorter one), with leading zeros
+                // removed, are the key into Gbdm. Example: "00AB…" looks up "AB".
                 var list = DictionaryUtils.Gbdm;
                 if (list.ContainsKey(wmi))
                     return "Y";

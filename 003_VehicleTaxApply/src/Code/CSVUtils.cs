@@ -25,9 +25,9 @@ namespace VehicleTaxApply.Code
                     vi.V_ID = "00000000000000000000000000000000";
                     vi.V_SN = dr["配置序列号"] == null ? "" : dr["配置序列号"].ToString();
                     vi.EntName = dr["企业名称"] == null ? "" : dr["企业名称"].ToString();
-                    // Vehicle type is normalised to two digits, e.g. 8 becomes "08"; a non-numeric
-                    // cell makes Convert throw and aborts the whole read.
-                    vi.V_BC = dr["车辆类型"] == null ? "" : Convert.ToInt32(dr["车辆类型"]).ToString("00");
+                    // Vehicle type is normalised to two digits, e.g. 8 becomes "08"; an empty cell
+                    // stays empty, and a non-numeric one makes Convert throw and aborts the whole read.
+                    vi.V_BC = string.IsNullOrEmpty(Convert.ToString(dr["车辆类型"])) ? "" : Convert.ToInt32(dr["车辆类型"]).ToString("00");
                     vi.V_BM = dr["产品型号"] == null ? "" : dr["产品型号"].ToString();
                     // A seat count of "0" is stored as empty rather than zero.
                     vi.V_SE = dr["座位"] == null ? "" : dr["座位"].ToString() == "0" ? "" : dr["座位"].ToString();

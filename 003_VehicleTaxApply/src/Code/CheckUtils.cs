@@ -27,8 +27,8 @@ namespace VehicleTaxApply.Code
             // A fresh dictionary per call. The returned instance belongs to the caller and is not
             // reused by later checks.
             msgDic = new Dictionary<string, List<string>>();
-            // Any exception thrown by a check ends validation early and is swallowed, so the
-            // caller gets only the messages gathered up to that point.
+            // Any exception thrown by a check ends validation early; it is reported as a message,
+            // so the record does not pass as valid.
             try
             {
                 CheckVehLength(veh);
@@ -47,7 +47,9 @@ namespace VehicleTaxApply.Code
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                AddMsg("校验", string.Format("数据校验未能完成：{0}", ex.Message));
+            }
             return msgDic;
         }
         /// <summary>
@@ -320,7 +322,7 @@ namespace VehicleTaxApply.Code
                 int eca = 0;
                 if (IsNumberFormat(veh.V_SE))
                 {
-                    eca = Convert.ToInt32(veh.V_SE);
+                    eca = (int)Convert.ToDecimal(veh.V_SE);
                 }
                 else
                 {
@@ -375,9 +377,8 @@ namespace VehicleTaxApply.Code
                     AddMsg("零售价格", string.Format("{0}必须是大于0的数字", "零售价格"));
                 }
                 // Retail price must be at least the factory price, e.g. FP 100000 with AP 99999 is
-                // flagged. A non-numeric price makes Convert.ToDecimal throw, ending the checks
-                // through the outer catch.
-                if (!string.IsNullOrEmpty(veh.AP) && !string.IsNullOrEmpty(veh.FP))
+                // flagged. A price that is not a positive number already has its message above.
+                if (IsPositiveNumber(veh.AP) && IsPositiveNumber(veh.FP))
                 {
                     if (Convert.ToDecimal(veh.AP) < Convert.ToDecimal(veh.FP))
                     {
@@ -393,8 +394,8 @@ namespace VehicleTaxApply.Code
                     AddMsg("合格证企业名称", string.Format("{0}必须填写", "合格证企业名称"));
                 }
                 // For domestic vehicles, '牌' must appear after the first character. A V_BM that
-                // begins with '牌' is also rejected.
-                if (veh.V_BM.IndexOf('牌') <= 0)
+                // begins with '牌', or none at all, is also rejected.
+                if ((veh.V_BM ?? string.Empty).IndexOf('牌') <= 0)
                 {
                     AddMsg("产品型号", string.Format("{0}中没含有《牌》字，请重新输入产品型号！", "产品型号"));
                 }
@@ -421,7 +422,7 @@ namespace VehicleTaxApply.Code
                     AddMsg("排气量", "燃料种类为电、太阳能的车型，排量不用填写");
                 }
 
-                if (!string.IsNullOrEmpty(qr) && qr != "电" && qr != "太阳能" && qr != "电/太阳能" && qr != "太阳能/电" && Convert.ToDouble(veh.V_SV) <= 0)
+                if (!string.IsNullOrEmpty(qr) && qr != "电" && qr != "太阳能" && qr != "电/太阳能" && qr != "太阳能/电" && !IsPositiveNumber(veh.V_SV))
                 {
                     AddMsg("排气量", "燃料种类为电、太阳能以外的车型，排量必须大于0");
                 }

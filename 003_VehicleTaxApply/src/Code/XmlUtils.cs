@@ -445,13 +445,13 @@ namespace VehicleTaxApply.Code
             }
             catch (Exception)
             {
-                // On any parse failure an external file is deleted and whatever records were read
-                // before the error are returned; local files are kept.
+                // On any parse failure an external file is left as it is and the error goes to the
+                // caller; for a local file whatever records were read before the error are returned.
                 if (File.Exists(path))
                 {
                     if (isExternalXml)
                     {
-                        File.Delete(path);
+                        throw;
                     }
                 }
                 return list;

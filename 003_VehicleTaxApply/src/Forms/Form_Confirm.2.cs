@@ -281,9 +281,10 @@ namespace VehicleTaxApply.Forms
 
             foreach (string key in dic.Keys)
             {
-                // FindByName returns null when no layout item matches a key from CheckUtils, and
-                // the next line would then throw.
+                // FindByName returns null when no layout item matches a key from CheckUtils, such
+                // as the one for a check that could not finish; that key has no caption to mark.
                 BaseLayoutItem control = parent.Items.FindByName("layoutControlItem_" + key);
+                if (control == null) continue;
 
                 control.AppearanceItemCaption.BackColor = Color.FromArgb(214, 214, 214);
                 control.AppearanceItemCaption.BackColor2 = Color.FromArgb(255, 255, 255);
@@ -510,13 +511,13 @@ namespace VehicleTaxApply.Forms
                     this.DialogResult = DialogResult.Cancel;
                     return;
                 }
-                int i = 0;
-                int j = 0;
-                int.TryParse(textEdit_出厂价格.Text, out i);
-                int.TryParse(textEdit_零售价格.Text, out j);
+                double i = 0;
+                double j = 0;
+                double.TryParse(textEdit_出厂价格.Text, out i);
+                double.TryParse(textEdit_零售价格.Text, out j);
                 // Warns when the factory price times 1.17 exceeds the retail price; e.g. factory
                 // 100000 gives 117000, so a retail price of 110000 asks for confirmation. Text
-                // that int.TryParse rejects, including decimals, counts as 0.
+                // that double.TryParse rejects counts as 0.
                 if ((i * 1.17) > j)
                 {
                     if (XtraMessageBox.Show("出厂价格/成本价格含税后大于零售价格，是否继续？", "提示", MessageBoxButtons.OKCancel) != DialogResult.OK)
@@ -674,9 +675,9 @@ namespace VehicleTaxApply.Forms
         private void textEdit_车辆类型_EditValueChanged(object sender, EventArgs e)
         {
             ChangeVisableByCllb();
-            // EditValue.Equals throws if no category is selected; category "04" relabels the load
-            // field as towing mass.
-            if (textEdit_车辆类型.EditValue.Equals("04"))
+            // Category "04" relabels the load field as towing mass; no category selected (null)
+            // matches none of the categories.
+            if ("04".Equals(textEdit_车辆类型.EditValue))
             {
                 layoutControlItem_载重.Text = "准牵引总质量";
                 (textEdit_载重.SuperTip.Items[0] as DevExpress.Utils.ToolTipTitleItem).Text = "填写说明:准牵引总质量";
@@ -688,7 +689,7 @@ namespace VehicleTaxApply.Forms
                 (textEdit_载重.SuperTip.Items[0] as DevExpress.Utils.ToolTipTitleItem).Text = "填写说明:额定载质量";
                 (textEdit_载重.SuperTip.Items[1] as DevExpress.Utils.ToolTipItem).Text = "车辆的额定载质量，单位kg。";
             }
-            if (textEdit_车辆类型.EditValue.Equals("08"))
+            if ("08".Equals(textEdit_车辆类型.EditValue))
             {
                 (textEdit_座位.SuperTip.Items[1] as DevExpress.Utils.ToolTipItem).Text = "额定载客（人）。如：1";
             }
@@ -700,7 +701,7 @@ namespace VehicleTaxApply.Forms
             // apply to the chosen vehicle category, not errors in entered data.
             SetBackGroundColor(new VehPriceItem()
             {
-                V_BC = textEdit_车辆类型.EditValue.ToString()
+                V_BC = Convert.ToString(textEdit_车辆类型.EditValue)
             });
             ChangeWeight(0);
             ChangeEmptyItem();
@@ -714,7 +715,7 @@ namespace VehicleTaxApply.Forms
         {
             // Each category match returns early, so later spacer items keep their current
             // visibility; the checks run in a fixed order.
-            if (textEdit_车辆类型.EditValue.Equals("07"))
+            if ("07".Equals(textEdit_车辆类型.EditValue))
             {
                 emptySpaceItem2.Visibility = LayoutVisibility.Never;
                 return;
@@ -724,7 +725,7 @@ namespace VehicleTaxApply.Forms
                 emptySpaceItem2.Visibility = LayoutVisibility.Always;
             }
 
-            if (textEdit_车辆类型.EditValue.Equals("02"))
+            if ("02".Equals(textEdit_车辆类型.EditValue))
             {
                 emptySpaceItem2.Visibility = LayoutVisibility.Never;
                 return;
@@ -734,7 +735,7 @@ namespace VehicleTaxApply.Forms
                 emptySpaceItem2.Visibility = LayoutVisibility.Always;
             }
 
-            if (textEdit_车辆类型.EditValue.Equals("09"))
+            if ("09".Equals(textEdit_车辆类型.EditValue))
             {
                 emptySpaceItem8.Visibility = LayoutVisibility.Never;
                 return;
@@ -745,7 +746,7 @@ namespace VehicleTaxApply.Forms
             }
 
 
-            if (textEdit_车辆类型.EditValue.Equals("08"))
+            if ("08".Equals(textEdit_车辆类型.EditValue))
             {
                 emptySpaceItem8.Visibility = emptySpaceItem3.Visibility = LayoutVisibility.Never;
                 return;
@@ -755,7 +756,7 @@ namespace VehicleTaxApply.Forms
                 emptySpaceItem8.Visibility = emptySpaceItem3.Visibility = LayoutVisibility.Always;
             }
 
-            if (textEdit_车辆类型.EditValue.Equals("06"))
+            if ("06".Equals(textEdit_车辆类型.EditValue))
             {
                 emptySpaceItem2.Visibility = LayoutVisibility.Never;
                 return;

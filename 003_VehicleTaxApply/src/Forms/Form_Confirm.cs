@@ -211,7 +211,7 @@ namespace VehicleTaxApply.Forms
             result.V_BM = layoutControlItem_产品型号.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always ? textEdit_产品型号.Text.Trim() : string.Empty;
             // EditValue is converted with ToString, so the lookups for 车辆类型 and 国别 must hold a
             // value whenever their items are visible.
-            result.V_BC = layoutControlItem_车辆类型.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always ? textEdit_车辆类型.EditValue.ToString() : string.Empty;
+            result.V_BC = layoutControlItem_车辆类型.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always ? Convert.ToString(textEdit_车辆类型.EditValue) : string.Empty;
             result.Country = layoutControlItem_国别.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always ? textEdit_国别.EditValue.ToString() : string.Empty;
 
             // Items is rebuilt from scratch. Any item whose control is hidden now is dropped from
@@ -540,7 +540,7 @@ namespace VehicleTaxApply.Forms
         {
             // Hides the items listed as 不填 for the chosen category. The EditValue must map to a
             // key in Cllb. An empty category changes nothing, so earlier visibility stays.
-            if (!string.IsNullOrEmpty(textEdit_车辆类型.EditValue.ToString()))
+            if (!string.IsNullOrEmpty(Convert.ToString(textEdit_车辆类型.EditValue)))
             {
                 ControlVisible(this.layoutControl, DataDictionary.Get不填内容(DictionaryUtils.Cllb[textEdit_车辆类型.EditValue.ToString()]), false);
             }

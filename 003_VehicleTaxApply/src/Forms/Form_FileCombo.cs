@@ -65,6 +65,7 @@ namespace VehicleTaxApply.Forms
             }
             catch
             {
+                XtraMessageBox.Show("文件读取失败，请检查是否为上报数据文件。");
             }
         }
         /// <summary>

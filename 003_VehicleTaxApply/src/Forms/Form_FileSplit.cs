@@ -50,6 +50,7 @@ namespace VehicleTaxApply.Forms
                         XmlUtils.GenerateXML(list, this.saveFileDialog.FileName, true);
                     }
                 }
+                XtraMessageBox.Show("拆分完毕。");
             }
             catch (Exception)
             {
@@ -60,7 +61,7 @@ namespace VehicleTaxApply.Forms
 
         private void simpleButton_StartSplit_Click(object sender, EventArgs e)
         {
-            if (this.radioGroup1.Text == "数量" && string.IsNullOrEmpty(this.textEdit_MaxNum.Text))
+            if (this.radioGroup1.Text == "数量" && !int.TryParse(this.textEdit_MaxNum.Text, out int maxNum))
             {
                 XtraMessageBox.Show("请输入每组的条数。");
                 return;
@@ -77,8 +78,7 @@ namespace VehicleTaxApply.Forms
             {
                 this.SplitByType();
             }
-            // Shown for every mode, even when a group was skipped or the split failed.
-            XtraMessageBox.Show("拆分完毕。");
+            // Split has shown whether it finished or failed.
             this.Close();
         }
 
@@ -123,7 +123,7 @@ namespace VehicleTaxApply.Forms
         {
             Dictionary<string, List<VehPriceItem>> dic = new Dictionary<string, List<VehPriceItem>>();
             List<VehPriceItem> list = new List<VehPriceItem>();
-            // Only emptiness is checked before this, so text that is not a number throws here.
+            // The click handler has checked that the text is a whole number.
             int num = Convert.ToInt32(this.textEdit_MaxNum.Text);
             for (int i = 0; i < this.data.Count; i++)
             {

@@ -24,6 +24,7 @@ namespace VehicleTaxApply.Forms
             }
             catch
             {
+                XtraMessageBox.Show("读取历史数据失败。");
             }
         }
 

@@ -39,9 +39,9 @@ namespace VehicleTaxApply.Forms
         {
             get
             {
-                // Meaningful only after a row was accepted. Replace removes every ".xml" in the
+                // Meaningful only after a row was accepted. Only the extension is dropped from the
                 // lowercased name, so "A.XML" gives "a".
-                string fileName=new FileInfo(filePath).Name.ToLower().Replace(".xml",string.Empty);
+                string fileName=Path.GetFileNameWithoutExtension(filePath).ToLower();
 
                 return fileName;
             }
@@ -62,7 +62,8 @@ namespace VehicleTaxApply.Forms
         {
             try
             {
-                string[] files = Directory.GetFiles(MainForm.LocalHisPath, "*.xml");
+                // No history folder yet means no history files; the current-data row is still listed.
+                string[] files = Directory.Exists(MainForm.LocalHisPath) ? Directory.GetFiles(MainForm.LocalHisPath, "*.xml") : new string[0];
                 // GetFiles gives no order on every file system; YYMMDD names sort by date.
                 Array.Sort(files);
                 List<HisItem> hisList = new List<HisItem>();
@@ -78,7 +79,7 @@ namespace VehicleTaxApply.Forms
 
                     // The name is lowercased for display. Double-click rebuilds the path from it,
                     // which relies on Windows file names ignoring case.
-                    hisItem.FileName = fileInfo.Name.ToLower().Replace(".xml", string.Empty);
+                    hisItem.FileName = Path.GetFileNameWithoutExtension(fileInfo.Name).ToLower();
                     hisItem.ExpDate = fileInfo.LastWriteTime.ToLocalTime().ToString();
 
                     listFromFile = XmlUtils.ReadXML(file, false);
@@ -96,7 +97,9 @@ namespace VehicleTaxApply.Forms
                 this.gridControl1.DataSource = hisList;
             }
             catch (Exception ex)
-            { }
+            {
+                XtraMessageBox.Show("读取历史数据失败。");
+            }
         }
         private void FillCounts(HisItem his, List<VehPriceItem> listFromFile)
         {

@@ -39,35 +39,41 @@ namespace CertificateSystemImportClient.Tools
             // Encoding.Default is the system ANSI code page, so a sheet saved as UTF-8 may be
             // misread here.
             StreamReader sr = new StreamReader(m_CSVFileName, Encoding.Default);
-            strLine = sr.ReadLine();
-            // The first line supplies the column names; a plain split means a quoted header
-            // holding a comma becomes two columns, and an empty file throws because ReadLine
-            // returns null.
-            aryLine = strLine.Split(',');
-            foreach (string headerstring in aryLine)
+            try
             {
-                // Every column is a string column; callers convert values themselves.
-                tbl.Columns.Add(headerstring, Type.GetType("System.String"));
-            }
-            int irow = 0;
-            while ((strLine = sr.ReadLine()) != null)
-            {
-                irow = 0;
-                dr = tbl.NewRow();
-                // Plain split with no quote handling; a row with more fields than the header
-                // throws when it writes past the last column, and a shorter row leaves the rest
-                // DBNull.
+                strLine = sr.ReadLine();
+                // The first line supplies the column names; a plain split means a quoted header
+                // holding a comma becomes two columns, and an empty file throws because ReadLine
+                // returns null.
                 aryLine = strLine.Split(',');
-                foreach (string value in aryLine)
+                foreach (string headerstring in aryLine)
                 {
-                    dr[irow] = value;
-                    ++irow;
+                    // Every column is a string column; callers convert values themselves.
+                    tbl.Columns.Add(headerstring, Type.GetType("System.String"));
                 }
-                tbl.Rows.Add(dr);
+                int irow = 0;
+                while ((strLine = sr.ReadLine()) != null)
+                {
+                    irow = 0;
+                    dr = tbl.NewRow();
+                    // Plain split with no quote handling; a row with more fields than the header
+                    // throws when it writes past the last column, and a shorter row leaves the rest
+                    // DBNull.
+                    aryLine = strLine.Split(',');
+                    foreach (string value in aryLine)
+                    {
+                        dr[irow] = value;
+                        ++irow;
+                    }
+                    tbl.Rows.Add(dr);
+                }
+                return tbl;
             }
-            // Not reached if a row throws, so the file stays open until the reader is collected.
-            sr.Close();
-            return tbl;
+            finally
+            {
+                // Closed also when a row or an empty file throws, so the file is not left locked.
+                sr.Close();
+            }
         }
         public DataTable IntoDataTable()
         {

@@ -447,12 +447,9 @@ namespace VehicleTaxApply.Code
             {
                 // On any parse failure an external file is left as it is and the error goes to the
                 // caller; for a local file whatever records were read before the error are returned.
-                if (File.Exists(path))
+                if (isExternalXml)
                 {
-                    if (isExternalXml)
-                    {
-                        throw;
-                    }
+                    throw;
                 }
                 return list;
             }

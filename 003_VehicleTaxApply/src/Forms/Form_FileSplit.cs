@@ -61,7 +61,7 @@ namespace VehicleTaxApply.Forms
 
         private void simpleButton_StartSplit_Click(object sender, EventArgs e)
         {
-            if (this.radioGroup1.Text == "数量" && !int.TryParse(this.textEdit_MaxNum.Text, out int maxNum))
+            if (this.radioGroup1.Text == "数量" && !int.TryParse(this.textEdit_MaxNum.Text, out _))
             {
                 XtraMessageBox.Show("请输入每组的条数。");
                 return;

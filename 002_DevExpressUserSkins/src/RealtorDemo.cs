@@ -1,4 +1,3 @@
-using DevExpress.UserSkins;
 namespace DevExpress.UserSkins {
 	public class RealtorDemo {
 		public RealtorDemo() {

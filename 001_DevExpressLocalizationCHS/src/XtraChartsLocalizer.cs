@@ -1,5 +1,4 @@
 namespace DevExpress.LocalizationCHS {
-    using DevExpress.LocalizationCHS;
     using DevExpress.XtraCharts.Localization;
 
     /// <summary>

@@ -231,7 +231,7 @@ namespace DevExpress.LocalizationCHS {
 
             AddString(ChartStringId.MsgNotChartControl, "指定对象不是一个图表控件。");
             AddString(ChartStringId.MsgControlNotContainChart, "这个控件不包含指定图表。");
-            AddString(ChartStringId.MsgChartControlNotFoundOrAmbiguous, "没有发现图表控件，或者是这个控件上有几个图表。解决这个问题，你需要使用向导页。运行初始化页面并手动为控件指定图表。");;
+            AddString(ChartStringId.MsgChartControlNotFoundOrAmbiguous, "没有发现图表控件，或者是这个控件上有几个图表。解决这个问题，你需要使用向导页。运行初始化页面并手动为控件指定图表。");
             AddString(ChartStringId.MsgViewTypeAlreadyExist, "指定的视类型在采集中已经存在。");
             AddString(ChartStringId.MsgViewTypeMustBeNotEmpty, "在此采集中不能添加任何视类型，因为在向导中至少需要一个视类型是可用的。");
             AddString(ChartStringId.MsgCantGetElementForXYDiagram3DHitTest, "3维图表类型不支持点击测试。这种方法只用于2维图表类型。");

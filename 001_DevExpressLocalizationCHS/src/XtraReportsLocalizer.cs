@@ -7,7 +7,7 @@ namespace DevExpress.LocalizationCHS {
 	/// Report designer localizer that swaps the built-in strings for Simplified Chinese ones. It
 	/// holds no state besides the subscriber list, so one instance can serve every lookup.
 	/// </summary>
-	public class XtraReportsLocalizer : DevExpress.XtraReports.Localization.ReportLocalizer {
+	public class XtraReportsLocalizer : ReportLocalizer {
 		private EventHandler unParseString;
 		/// <summary>
 		/// Maps each known ReportStringId to a fixed literal and returns the same text on every

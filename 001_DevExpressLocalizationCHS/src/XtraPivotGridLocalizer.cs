@@ -21,13 +21,13 @@ namespace DevExpress.LocalizationCHS
 			XtraPivotGridLocalizer xtraLocalizer = new XtraPivotGridLocalizer();
 			// The provider wraps this instance so the generic XtraLocalizer lookup resolves
 			// PivotGridStringId through it.
-			DefaultActiveLocalizerProvider<DevExpress.XtraPivotGrid.Localization.PivotGridStringId> active = new DefaultActiveLocalizerProvider<PivotGridStringId>(xtraLocalizer);
+			DefaultActiveLocalizerProvider<PivotGridStringId> active = new DefaultActiveLocalizerProvider<PivotGridStringId>(xtraLocalizer);
 			// The provider is registered first, and Active is assigned after it. Both must be set
 			// for PivotGridLocalizer lookups through either route to reach this class.
-			XtraLocalizer<DevExpress.XtraPivotGrid.Localization.PivotGridStringId>.SetActiveLocalizerProvider(active);
+			XtraLocalizer<PivotGridStringId>.SetActiveLocalizerProvider(active);
 			// Activate adds no UnParseString handler, so a caller that wants tracking must
 			// subscribe on this same instance.
-			DevExpress.XtraPivotGrid.Localization.PivotGridLocalizer.Active = xtraLocalizer;
+			PivotGridLocalizer.Active = xtraLocalizer;
 		}
         /// <summary>
         /// 未本地化信息（可用于追踪遗漏）

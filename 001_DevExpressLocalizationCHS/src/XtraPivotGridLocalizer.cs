@@ -11,7 +11,7 @@ namespace DevExpress.LocalizationCHS
 	public class XtraPivotGridLocalizer : PivotGridLocalizer
 	{
 		/// <summary>
-		/// Wecome to Chinese!
+		/// Welcome to Chinese!
 		/// 欢迎来到中文世界
 		/// </summary>
 		public static void Activate() 

@@ -681,7 +681,7 @@ namespace DevExpress.LocalizationCHS {
 				// adding a case above; an id left out is never an error, it just shows the base
 				// text.
 				default:
-					// The local copy of the delegate is tested before calling so that no
+					// The delegate is tested before calling so that no
 					// NullReferenceException is thrown when nobody has subscribed; with no
 					// subscriber the fallback still happens.
 					if(unParseString != null)

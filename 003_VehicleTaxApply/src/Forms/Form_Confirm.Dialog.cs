@@ -59,7 +59,7 @@ namespace VehicleTaxApply.Forms
                 {
                     Value = s.其它信息项.项目ID,
                     Name = s.其它信息项.项目名称,
-                    Checked = (vc.FindByID(s.其它信息项.项目ID) != string.Empty) ? true : false,
+                    Checked = vc.FindByID(s.其它信息项.项目ID) != string.Empty,
                     Others = vc.FindByID(s.其它信息项.项目ID)
                 }, s.互斥信息组);
             }
@@ -125,8 +125,8 @@ namespace VehicleTaxApply.Forms
                 }
                 else if (layoutControl.Items[i] is LayoutControlItem)
                 {
-                    ((layoutControl.Items[i] as LayoutControlItem) as LayoutControlItem).FillControlToClientArea = false;
-                    ((layoutControl.Items[i] as LayoutControlItem) as LayoutControlItem).SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+                    (layoutControl.Items[i] as LayoutControlItem).FillControlToClientArea = false;
+                    (layoutControl.Items[i] as LayoutControlItem).SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
                 }
             }       
             layoutControl.EndUpdate();

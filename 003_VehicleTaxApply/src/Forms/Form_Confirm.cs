@@ -590,7 +590,7 @@ namespace VehicleTaxApply.Forms
                 {
                     Value = names[i].项目ID,
                     Name = names[i].项目名称,
-                    Checked = vc.FindByID(names[i].项目ID) == "1" ? true : false,
+                    Checked = vc.FindByID(names[i].项目ID) == "1",
                 };
             }
             return arr;

@@ -27,19 +27,19 @@ namespace VehicleTaxApply.Forms
             // The clone is the baseline for the "no change" check on confirm, the SN duplicate
             // check, and the value restored as Result when the dialog is not accepted.
             copy = vc.Clone();
-            copyedList = new List<VehPriceItem>();
-            // When editing, the record itself is left out of copyedList so the duplicate and
+            otherItems = new List<VehPriceItem>();
+            // When editing, the record itself is left out of otherItems so the duplicate and
             // consistency checks never compare it with itself; a new record is not yet in the
             // list, so every entry is kept.
             foreach (VehPriceItem v in _list)
             {
                 if (isNew)
                 {
-                    copyedList.Add(v);
+                    otherItems.Add(v);
                 }
                 else if (!v.Equals(vc))
                 {
-                    copyedList.Add(v);
+                    otherItems.Add(v);
                 }
             }
             
@@ -67,7 +67,7 @@ namespace VehicleTaxApply.Forms
             layoutControlGroup_配置参数.OptionsToolTip.ToolTip = vc.V_BD;
             Obj2Page(vc);
 
-            ChangeVisableByCllb();
+            ChangeVisibleByCllb();
             ChangeEmptyItem();
             InitDeleteBtn(vc);
             InitDelayBtn(vc);
@@ -137,7 +137,7 @@ namespace VehicleTaxApply.Forms
             vGridControl.BeginUpdate();
             vGridControl.Rows.Clear();
             StringBuilder sb = new StringBuilder();
-            List<配置信息项> is2 = DataDictionary.Get配置信息项();
+            List<配置信息项> items = DataDictionary.Get配置信息项();
             // Displacement and seats are shown only when set and not "0".
             if (!string.IsNullOrEmpty(vc.V_SV) && vc.V_SV != "0")
             {
@@ -157,7 +157,7 @@ namespace VehicleTaxApply.Forms
                 rwse.Properties.Value = vc.V_SE;
                 vGridControl.Rows.Add(rwse);
             }
-            foreach (配置信息项 s in is2)
+            foreach (配置信息项 s in items)
             {
                 EditorRow rw = new EditorRow();
                 rw.Name = s.项目名称;
@@ -457,7 +457,7 @@ namespace VehicleTaxApply.Forms
                 return;
             }
 
-            if (HasDifferentCountyType())
+            if (HasDifferentCountryType())
             {
                 XtraMessageBox.Show("国产车和进口车不能混合填报，请确认国别填写是否正确。");
                 return;
@@ -511,14 +511,14 @@ namespace VehicleTaxApply.Forms
                     this.DialogResult = DialogResult.Cancel;
                     return;
                 }
-                double i = 0;
-                double j = 0;
-                double.TryParse(textEdit_出厂价格.Text, out i);
-                double.TryParse(textEdit_零售价格.Text, out j);
+                double factoryPrice = 0;
+                double retailPrice = 0;
+                double.TryParse(textEdit_出厂价格.Text, out factoryPrice);
+                double.TryParse(textEdit_零售价格.Text, out retailPrice);
                 // Warns when the factory price times 1.17 exceeds the retail price; e.g. factory
                 // 100000 gives 117000, so a retail price of 110000 asks for confirmation. Text
                 // that double.TryParse rejects counts as 0.
-                if ((i * 1.17) > j)
+                if ((factoryPrice * 1.17) > retailPrice)
                 {
                     if (XtraMessageBox.Show("出厂价格/成本价格含税后大于零售价格，是否继续？", "提示", MessageBoxButtons.OKCancel) != DialogResult.OK)
                     {
@@ -587,7 +587,7 @@ namespace VehicleTaxApply.Forms
             {
                 return false;
             }
-            foreach (VehPriceItem vc in copyedList)
+            foreach (VehPriceItem vc in otherItems)
             {
                 if (!string.IsNullOrEmpty(vc.EntName) && !result.EntName.Equals(vc.EntName))
                 {
@@ -597,10 +597,10 @@ namespace VehicleTaxApply.Forms
             return false;
         }
 
-        private bool HasDifferentCountyType()
+        private bool HasDifferentCountryType()
         {
             string imported = result.IMPORTEDFLAG;
-            foreach (VehPriceItem vc in copyedList)
+            foreach (VehPriceItem vc in otherItems)
             {
                 // Unlike the company name check, an empty IMPORTEDFLAG is compared as is, so an
                 // empty flag next to a set one counts as mixed.
@@ -614,7 +614,7 @@ namespace VehicleTaxApply.Forms
 
         private bool HasSameItem()
         {
-            foreach (VehPriceItem vc in copyedList)
+            foreach (VehPriceItem vc in otherItems)
             {
                 if (result.Equals(vc))
                 {
@@ -625,7 +625,7 @@ namespace VehicleTaxApply.Forms
         }
         private bool HasSameItem_Main()
         {
-            foreach (VehPriceItem vc in copyedList)
+            foreach (VehPriceItem vc in otherItems)
             {
                 if (result.Equals_Main(vc))
                 {
@@ -641,7 +641,7 @@ namespace VehicleTaxApply.Forms
             {
                 return false;
             }
-            foreach (VehPriceItem vc in copyedList)
+            foreach (VehPriceItem vc in otherItems)
             {
                 if (result.V_SN.Equals(vc.V_SN))
                 {
@@ -674,7 +674,7 @@ namespace VehicleTaxApply.Forms
         /// </summary>
         private void textEdit_车辆类型_EditValueChanged(object sender, EventArgs e)
         {
-            ChangeVisableByCllb();
+            ChangeVisibleByCllb();
             // Category "04" relabels the load field as towing mass; no category selected (null)
             // matches none of the categories.
             if ("04".Equals(textEdit_车辆类型.EditValue))
@@ -705,7 +705,7 @@ namespace VehicleTaxApply.Forms
             });
             ChangeWeight(0);
             ChangeEmptyItem();
-            // ChangeVisableByCllb showed every item the category allows; the country and fuel
+            // ChangeVisibleByCllb showed every item the category allows; the country and fuel
             // rules hide theirs again.
             textEdit_国别_EditValueChanged(sender, e);
             textEdit_燃料种类_EditValueChanged(sender, e);

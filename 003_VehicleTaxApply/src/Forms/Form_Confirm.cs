@@ -183,7 +183,7 @@ namespace VehicleTaxApply.Forms
         private VehPriceItem result;
         private VehPriceItem copy;
         private List<VehPriceItem> list;
-        private List<VehPriceItem> copyedList;
+        private List<VehPriceItem> otherItems;
 
         #region 绑定
         public void Page2Object(VehPriceItem result)
@@ -536,7 +536,7 @@ namespace VehicleTaxApply.Forms
         /// <summary>
         /// 根据车辆类别，隐藏相应信息项
         /// </summary>
-        private void ChangeVisableByCllb()
+        private void ChangeVisibleByCllb()
         {
             // Hides the items listed as 不填 for the chosen category. The EditValue must map to a
             // key in Cllb. An empty category changes nothing, so earlier visibility stays.

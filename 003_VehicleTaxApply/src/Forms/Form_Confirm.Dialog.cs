@@ -174,8 +174,7 @@ namespace VehicleTaxApply.Forms
                     配置信息项[] ms = m.配置信息项;
                     foreach (配置信息项 s1 in ms)
                     {
-                        string value = vc.FindByID(s1.项目ID);
-                        if (!string.IsNullOrEmpty(value))
+                        if (!string.IsNullOrEmpty(vc.FindByID(s1.项目ID)))
                         {
                             sbtype.Append(s1.项目名称).Append(",");
                         }

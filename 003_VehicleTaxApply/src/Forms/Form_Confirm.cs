@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
 using System.Text;
@@ -250,8 +249,7 @@ namespace VehicleTaxApply.Forms
                 var c = layoutControl.GetControlByName("xtraUserControl_" + item.项目名称);
                 if (layoutControl.GetItemByControl(c).Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
                 {
-                    Collection<Item> collection = (c as XtraUserControl_Selecter).Value;
-                    foreach (var _item in collection)
+                    foreach (var _item in (c as XtraUserControl_Selecter).Value)
                     {
                         result.Items.Add(new Item() { ID = _item.ID, VALUE = _item.VALUE });
                     }

@@ -323,7 +323,7 @@ public class ToolJobTests : IDisposable
         History();
         var form = new Form_HisData();
         var view = Field<AdvBandedGridView>(form, "advBandedGridView1");
-        Call(form, "GenrateView", view);
+        Call(form, "GenerateView", view);
 
         var table = (DataTable)view.GridControl.DataSource;
         Assert.Equal(new[] { "厂牌型号", "序列号", "主要配置", "CCJG_240105", "XSJG_240105", "CCJG_240301", "XSJG_240301" },

@@ -20,7 +20,7 @@ namespace VehicleTaxApply.Forms
         {
             try
             {
-                this.GenrateView(advBandedGridView1);
+                this.GenerateView(advBandedGridView1);
             }
             catch
             {
@@ -33,7 +33,7 @@ namespace VehicleTaxApply.Forms
         /// history file, named from the upper-cased file name without extension. Returns null when
         /// the folder is missing.
         /// </summary>
-        private DataTable GenrateTable()
+        private DataTable GenerateTable()
         {
             string dir = MainForm.LocalHisPath;
             if (!Directory.Exists(dir))
@@ -97,9 +97,9 @@ namespace VehicleTaxApply.Forms
         /// Builds a two-level header: each file becomes a parent band holding a factory-price child
         /// and a sales-price child, and plain columns become single bands fixed to the left.
         /// </summary>
-        private void GenrateView(BandedGridView view)
+        private void GenerateView(BandedGridView view)
         {
-            DataTable table = this.GenrateTable();
+            DataTable table = this.GenerateTable();
             if (table == null)
                 return;
             view.BeginUpdate();
@@ -121,7 +121,7 @@ namespace VehicleTaxApply.Forms
             view.OptionsBehavior.Editable = false;                   //是否可编辑
 
             // Holds the last file band, so a sales-price column only attaches when it directly
-            // follows the factory-price column of the same file, as GenrateTable adds them.
+            // follows the factory-price column of the same file, as GenerateTable adds them.
             GridBand bdZC = null;
             foreach (DataColumn dc in table.Columns)
             {

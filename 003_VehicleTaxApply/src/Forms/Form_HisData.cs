@@ -122,33 +122,33 @@ namespace VehicleTaxApply.Forms
 
             // Holds the last file band, so a sales-price column only attaches when it directly
             // follows the factory-price column of the same file, as GenerateTable adds them.
-            GridBand bdZC = null;
+            GridBand fileBand = null;
             foreach (DataColumn dc in table.Columns)
             {
                 if (dc.ColumnName.StartsWith("CCJG_"))
                 {
-                    bdZC = view.Bands.AddBand(dc.ColumnName.Replace("CCJG_", string.Empty));
-                    bdZC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-                    bdZC.Name = dc.ColumnName.Replace("CCJG_", string.Empty);
-                    GridBand bdC = bdZC.Children.AddBand(dc.ColumnName);
-                    bdC.Name = dc.ColumnName;
-                    bdC.Caption = "出厂价格";
+                    fileBand = view.Bands.AddBand(dc.ColumnName.Replace("CCJG_", string.Empty));
+                    fileBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    fileBand.Name = dc.ColumnName.Replace("CCJG_", string.Empty);
+                    GridBand priceBand = fileBand.Children.AddBand(dc.ColumnName);
+                    priceBand.Name = dc.ColumnName;
+                    priceBand.Caption = "出厂价格";
                 }
                 else if (dc.ColumnName.StartsWith("XSJG_"))
                 {
                     // The name check keeps a sales-price column from landing under another file's
                     // band.
-                    if (view.Bands.Contains(bdZC) && dc.ColumnName.Replace("XSJG_", string.Empty).Equals(bdZC.Name))
+                    if (view.Bands.Contains(fileBand) && dc.ColumnName.Replace("XSJG_", string.Empty).Equals(fileBand.Name))
                     {
-                        GridBand bdC = bdZC.Children.AddBand(dc.ColumnName);
-                        bdC.Name = dc.ColumnName;
-                        bdC.Caption = "销售价格";
+                        GridBand priceBand = fileBand.Children.AddBand(dc.ColumnName);
+                        priceBand.Name = dc.ColumnName;
+                        priceBand.Caption = "销售价格";
                     }
                 }
                 else
                 {
-                    GridBand bdC = view.Bands.AddBand(dc.ColumnName);
-                    bdC.Name = dc.ColumnName;
+                    GridBand band = view.Bands.AddBand(dc.ColumnName);
+                    band.Name = dc.ColumnName;
                 }
 
             }
@@ -160,7 +160,6 @@ namespace VehicleTaxApply.Forms
             {
                 if (band.HasChildren)
                 {
-                    string text = band.Caption;
                     foreach (GridBand sub in band.Children)
                     {
                         if (!string.IsNullOrEmpty(sub.Name))

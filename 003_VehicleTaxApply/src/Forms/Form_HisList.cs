@@ -41,9 +41,7 @@ namespace VehicleTaxApply.Forms
             {
                 // Meaningful only after a row was accepted. Only the extension is dropped from the
                 // lowercased name, so "A.XML" gives "a".
-                string fileName=Path.GetFileNameWithoutExtension(filePath).ToLower();
-
-                return fileName;
+                return Path.GetFileNameWithoutExtension(filePath).ToLower();
             }
         }
         /// <summary>
@@ -90,9 +88,9 @@ namespace VehicleTaxApply.Forms
 
 
                 // Appended after all history files, so the current-data row is always last.
-                HisItem cdi = new HisItem();
-                cdi.FileName = currentData;
-                hisList.Add(cdi);
+                HisItem currentDataItem = new HisItem();
+                currentDataItem.FileName = currentData;
+                hisList.Add(currentDataItem);
 
                 this.gridControl1.DataSource = hisList;
             }
@@ -147,8 +145,7 @@ namespace VehicleTaxApply.Forms
                 {
                     // The current-data row always returns Res\temp.xml under the application
                     // folder, without checking that the file exists.
-                    string tempPath = System.IO.Path.Combine(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Res"), "temp.xml");
-                    filePath = tempPath;
+                    filePath = System.IO.Path.Combine(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Res"), "temp.xml");
                     this.DialogResult = DialogResult.OK;
                 }
                 else

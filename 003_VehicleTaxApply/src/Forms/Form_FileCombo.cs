@@ -60,7 +60,7 @@ namespace VehicleTaxApply.Forms
                         List_item.Count));
                     // The total is recounted by re-reading every listed file, not by summing the
                     // counts shown in the items.
-                    label_总记录数.Text = GetToTal();
+                    label_总记录数.Text = GetTotal();
                 }
             }
             catch
@@ -71,7 +71,7 @@ namespace VehicleTaxApply.Forms
         /// <summary>
         /// Files no longer on disk count as zero. An empty list returns "0".
         /// </summary>
-        private string GetToTal()
+        private string GetTotal()
         {
             if (listBoxControl.Items.Count < 1)
             {
@@ -101,7 +101,7 @@ namespace VehicleTaxApply.Forms
                     {
                         this.m_V_MC = string.Empty;
                     }
-                    label_总记录数.Text = GetToTal();
+                    label_总记录数.Text = GetTotal();
                 }
                 else
                 {
@@ -124,7 +124,7 @@ namespace VehicleTaxApply.Forms
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     string file_name = saveFileDialog.FileName;
-                    List<VehPriceItem> ToTal = new List<VehPriceItem>();
+                    List<VehPriceItem> merged = new List<VehPriceItem>();
                     foreach (string file in listBoxControl.Items)
                     {
                         if (File.Exists(file.Split('，')[0]))
@@ -135,15 +135,15 @@ namespace VehicleTaxApply.Forms
                                 // A list whose V_MC differs from the first merged list's is
                                 // skipped here. The count check below then fails, because the
                                 // label still includes its records.
-                                if (ToTal.Count > 0)
+                                if (merged.Count > 0)
                                 {
-                                    if (ToTal[0].V_MC == List_item[0].V_MC)
+                                    if (merged[0].V_MC == List_item[0].V_MC)
                                     {
-                                        ToTal.AddRange(List_item);
+                                        merged.AddRange(List_item);
                                     }
                                 }
                                 else {
-                                    ToTal.AddRange(List_item);
+                                    merged.AddRange(List_item);
                                 }
                             }
                         }
@@ -151,7 +151,7 @@ namespace VehicleTaxApply.Forms
                     // Dictionary.Add throws on a repeated key, which is how a repeated V_SN is
                     // detected. Items with an empty V_SN are not checked.
                     Dictionary<string, string> dic = new Dictionary<string, string>();
-                    foreach (VehPriceItem item in ToTal)
+                    foreach (VehPriceItem item in merged)
                     {
                         if (!string.IsNullOrEmpty(item.V_SN))
                         {
@@ -169,14 +169,14 @@ namespace VehicleTaxApply.Forms
                     // Files of 3 and 5 records merge to 8 and match a label of "8". A skipped
                     // file, or a file changed on disk since the last recount, makes the two
                     // differ.
-                    if (ToTal.Count != Convert.ToInt32(label_总记录数.Text))
+                    if (merged.Count != Convert.ToInt32(label_总记录数.Text))
                     {
                         XtraMessageBox.Show("记录总数不一致，无法合并。");
                         return;
                     }
                     // The file is written only after the code, duplicate and count checks all
                     // pass. Errors here are reported through the catch below.
-                    XmlUtils.GenerateXML(ToTal, file_name, false);
+                    XmlUtils.GenerateXML(merged, file_name, false);
                     XtraMessageBox.Show("合并完成");
                 }
             }

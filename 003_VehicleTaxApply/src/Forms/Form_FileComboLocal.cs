@@ -68,9 +68,9 @@ namespace VehicleTaxApply.Forms
                             m_V_MN = list[0].EntName;
                     }
                     // This text format must stay in step with the full-width comma splits used in
-                    // GetToTal and the merge.
+                    // GetTotal and the merge.
                     listBoxControl.Items.Add(string.Format("{0}，    （记录数：{1}）", openFileDialog.FileName,list.Count));
-                    label_总记录数.Text = GetToTal();
+                    label_总记录数.Text = GetTotal();
                 }
             }
             catch 
@@ -82,23 +82,23 @@ namespace VehicleTaxApply.Forms
         /// 获取合并后记录总数
         /// </summary>
         /// <returns></returns>
-        private string GetToTal()
+        private string GetTotal()
         {
             // Rereads every listed file instead of using the counts in the entry text. A file that
             // has since disappeared counts 0.
             if (listBoxControl.Items.Count < 1)
                 return "0";
-            int icom=0;
+            int count=0;
             foreach (string item_tmp in listBoxControl.Items)
             {
                 string[] arrsItem = item_tmp.Split('，');
                 if (System.IO.File.Exists(arrsItem[0]))
                 {
                     List<VehPriceItem> list = XmlUtils.ReadXML(arrsItem[0], false);
-                    icom += list.Count;
+                    count += list.Count;
                 }
             }
-            return icom.ToString();
+            return count.ToString();
         }
         private void simpleButton_Remove_Click(object sender, EventArgs e)
         {
@@ -114,7 +114,7 @@ namespace VehicleTaxApply.Forms
                         m_V_MC = string.Empty;
                         m_V_MN = string.Empty;
                     }
-                    label_总记录数.Text = GetToTal();
+                    label_总记录数.Text = GetTotal();
                 }
                 else
                 {

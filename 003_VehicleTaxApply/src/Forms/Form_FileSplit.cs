@@ -127,8 +127,7 @@ namespace VehicleTaxApply.Forms
             int num = Convert.ToInt32(this.textEdit_MaxNum.Text);
             for (int i = 0; i < this.data.Count; i++)
             {
-                VehPriceItem item = this.data[i];
-                list.Add(item);
+                list.Add(this.data[i]);
                 // A group closes at num items or at the last item, e.g. 25 items with num 10 give
                 // groups of 10, 10 and 5.
                 if (list.Count >= num || i == this.data.Count - 1)

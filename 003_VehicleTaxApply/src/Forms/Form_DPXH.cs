@@ -51,13 +51,13 @@ namespace VehicleTaxApply.Forms
             // Non-empty items are joined with commas. Items "A" and "B" give ",A,B", and the
             // leading comma is then trimmed to "A,B". Split(',')[0] keeps only the text before any
             // comma.
-            foreach (Object xh in listBoxControl.Items)
+            foreach (Object item in listBoxControl.Items)
             {
-                if (string.IsNullOrEmpty(xh.ToString()))
+                if (string.IsNullOrEmpty(item.ToString()))
                 {
                     continue;
                 }
-                DPXH += "," + xh.ToString().Split(',')[0];
+                DPXH += "," + item.ToString().Split(',')[0];
             }
             DPXH = DPXH.TrimStart(',');
             DialogResult = DialogResult.OK;

@@ -8,14 +8,10 @@ using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid;
-using DevExpress.XtraLayout;
 using DevExpress.LocalizationCHS;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraLayout.Localization;
 using DevExpress.Utils;
-using DevExpress.XtraSplashScreen;
-using System.IO;
 using VehicleTaxApply.Code;
 namespace VehicleTaxApply
 {

@@ -1,4 +1,3 @@
-using System;
 using DevExpress.XtraSplashScreen;
 
 namespace VehicleTaxApply

@@ -1,6 +1,5 @@
 using System.Data;
 using Aspose.Cells;
-using System.Data.OleDb;
 
 namespace VehicleTaxApply.Code
 {

@@ -1,8 +1,5 @@
-using VehicleTaxApply.Code;
 using System.Data;
-using System.Data.SqlClient;
 using Aspose.Cells;
-using VehicleTaxApply.GetNotices;
 
 namespace VehicleTaxApply.Code
 {

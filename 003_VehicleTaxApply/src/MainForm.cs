@@ -680,8 +680,7 @@ namespace VehicleTaxApply
 
                 if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    var newList = form.data;
-                    gridControl_PZ.DataSource = newList;
+                    gridControl_PZ.DataSource = form.data;
                     XtraMessageBox.Show("合并成功。");
                 }
             }

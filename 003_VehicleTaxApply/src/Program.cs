@@ -521,8 +521,7 @@ namespace VehicleTaxApply
         {
             // The Items list is serialized too, so changes to the copy never touch the original.
             Byte[] b = SerializeTools.ConvertToBinary<VehPriceItem>(this);
-            var item = SerializeTools.FormBinary<VehPriceItem>(b);
-            return item;
+            return SerializeTools.FormBinary<VehPriceItem>(b);
         }
 
         /// <summary>
@@ -557,8 +556,7 @@ namespace VehicleTaxApply
                 string wmi = V_SN.Substring(0, Math.Min(4, V_SN.Length)).TrimStart('0');
                 // The first four characters of V_SN (all of a shorter one), with leading zeros
                 // removed, are the key into Gbdm. Example: "00AB…" looks up "AB".
-                var list = DictionaryUtils.Gbdm;
-                if (list.ContainsKey(wmi))
+                if (DictionaryUtils.Gbdm.ContainsKey(wmi))
                     return "Y";
                 else
                     return "N";

@@ -23,8 +23,7 @@ namespace VehicleTaxApply.Code
 
                 // Reads only the first sheet, all cells as strings; the first row is data, not
                 // column names.
-                DataTable dataTable = cells.ExportDataTableAsString(0, 0, cells.MaxDataRow + 1, cells.MaxDataColumn + 1, false);
-                return dataTable;
+                return cells.ExportDataTableAsString(0, 0, cells.MaxDataRow + 1, cells.MaxDataColumn + 1, false);
             }
             catch
             {

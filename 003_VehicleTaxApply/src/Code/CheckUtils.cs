@@ -522,9 +522,9 @@ namespace VehicleTaxApply.Code
                 if (requiredItem is 复选信息项)
                 {
                     bool flag = false;
-                    foreach (var subReqiredItem in (requiredItem as 复选信息项).配置信息项)
+                    foreach (var subRequiredItem in (requiredItem as 复选信息项).配置信息项)
                     {
-                        if (!string.IsNullOrEmpty(veh.FindByID((subReqiredItem as 配置信息项).项目ID)))
+                        if (!string.IsNullOrEmpty(veh.FindByID(subRequiredItem.项目ID)))
                         {
                             flag = true;
                             break;
@@ -536,7 +536,7 @@ namespace VehicleTaxApply.Code
                     }
                     if (!flag)
                     {
-                        AddMsg((requiredItem as 复选信息项).项目名称, string.Format("{0}必须填写", (requiredItem as 复选信息项).项目名称));
+                        AddMsg(requiredItem.项目名称, string.Format("{0}必须填写", requiredItem.项目名称));
                     }
                 }
                 else

@@ -55,9 +55,9 @@ namespace VehicleTaxApply.Code
         /// Measures each item's value in GB2312 bytes: ASCII counts 1 byte and a Chinese character
         /// counts 2. For example, "ABC汉字" is 3 + 4 = 7 bytes.
         /// </summary>
-        public static void CheckVehLength(VehPriceItem result)
+        public static void CheckVehLength(VehPriceItem veh)
         {
-            foreach (var it in result.Items)
+            foreach (var it in veh.Items)
             {
                 int len = Encoding.GetEncoding("GB2312").GetByteCount(it.VALUE);
                 // The "其它配置_其它" item has a 2000-byte limit and skips the general 200-byte rule
@@ -72,20 +72,20 @@ namespace VehicleTaxApply.Code
                 }
                 if (len > 200)
                 {
-                    var vehName = string.Empty;
+                    var fieldName = string.Empty;
                     // NA0099 is reported under a fixed display name instead of its dictionary
                     // name.
                     if (it.ID == "NA0099")
                     {
-                        vehName = "玻璃后视镜";
+                        fieldName = "玻璃后视镜";
                     }
                     else
                     {
                         // The "_其它" suffix is stripped so the message groups under the base
                         // field's key. The message text still shows the full name.
-                        vehName = DataDictionary.GetNameById(it.ID).Replace("_其它", string.Empty);
+                        fieldName = DataDictionary.GetNameById(it.ID).Replace("_其它", string.Empty);
                     }
-                    AddMsg(vehName, string.Format("{0}长度不能超过200字节（半角英文字母及标点符号计1字节，全角字符或汉字计2字节）", DataDictionary.GetNameById(it.ID)));
+                    AddMsg(fieldName, string.Format("{0}长度不能超过200字节（半角英文字母及标点符号计1字节，全角字符或汉字计2字节）", DataDictionary.GetNameById(it.ID)));
                 }
             }
         }
@@ -94,24 +94,24 @@ namespace VehicleTaxApply.Code
         /// Only the prices are checked here. An empty price adds both the "required" and the "must
         /// be &gt; 0" message, because IsPositiveNumber fails on empty input.
         /// </summary>
-        public static void CheckVehWithSN(VehPriceItem result)
+        public static void CheckVehWithSN(VehPriceItem veh)
         {
-            if (result.YX == "Y")
+            if (veh.YX == "Y")
             {
-                if (string.IsNullOrEmpty(result.FP))
+                if (string.IsNullOrEmpty(veh.FP))
                 {
                     AddMsg("出厂价格", string.Format("{0}必须填写", "出厂价格"));
                 }
-                if (!IsPositiveNumber(result.FP))
+                if (!IsPositiveNumber(veh.FP))
                 {
                     AddMsg("出厂价格", string.Format("{0}必须是大于0的数字", "出厂价格"));
                 }
 
-                if (string.IsNullOrEmpty(result.AP))
+                if (string.IsNullOrEmpty(veh.AP))
                 {
                     AddMsg("零售价格", string.Format("{0}必须填写", "零售价格"));
                 }
-                if (!IsPositiveNumber(result.AP))
+                if (!IsPositiveNumber(veh.AP))
                 {
                     AddMsg("零售价格", string.Format("{0}必须是大于0的数字", "零售价格"));
                 }
@@ -218,16 +218,16 @@ namespace VehicleTaxApply.Code
                     }
                     if (!string.IsNullOrEmpty(veh.V_SE))
                     {
-                        int eca = 0;
+                        int seatCount = 0;
                         if (veh.V_SE.IndexOf('-') == -1)
                         {
-                            eca = Convert.ToInt32(veh.V_SE);
+                            seatCount = Convert.ToInt32(veh.V_SE);
                         }
                         else
                         {
-                            eca = Convert.ToInt32(veh.V_SE.Split('-')[1]);
+                            seatCount = Convert.ToInt32(veh.V_SE.Split('-')[1]);
                         }
-                        if (eca > 10000)
+                        if (seatCount > 10000)
                         {
                             AddMsg("座位", string.Format("车辆{0}数过大", "座位"));
                         }
@@ -291,8 +291,8 @@ namespace VehicleTaxApply.Code
             // electric/solar values.
             if ("轿车".IndexOf(DictionaryUtils.Cllb[veh.V_BC]) >= 0)
             {
-                string qr = veh.FindByID("CA0019");
-                if (!string.IsNullOrEmpty(qr) && qr != "电" && qr != "太阳能" && qr != "电/太阳能" && qr != "太阳能/电")
+                string fuelType = veh.FindByID("CA0019");
+                if (!string.IsNullOrEmpty(fuelType) && fuelType != "电" && fuelType != "太阳能" && fuelType != "电/太阳能" && fuelType != "太阳能/电")
                 {
                     if (string.IsNullOrEmpty(veh.V_SV))
                     {
@@ -303,9 +303,9 @@ namespace VehicleTaxApply.Code
 
             if ("摩托车".IndexOf(DictionaryUtils.Cllb[veh.V_BC]) >= 0)
             {
-                string qr = veh.FindByID("CA0019");
+                string fuelType = veh.FindByID("CA0019");
                 // Unlike cars, a motorcycle with no fuel type also needs a displacement.
-                if (string.IsNullOrEmpty(qr) || (!string.IsNullOrEmpty(qr) && qr != "电" && qr != "太阳能" && qr != "电/太阳能" && qr != "太阳能/电"))
+                if (string.IsNullOrEmpty(fuelType) || (!string.IsNullOrEmpty(fuelType) && fuelType != "电" && fuelType != "太阳能" && fuelType != "电/太阳能" && fuelType != "太阳能/电"))
                 {
                     if (string.IsNullOrEmpty(veh.V_SV))
                     {
@@ -318,26 +318,26 @@ namespace VehicleTaxApply.Code
             // requirement. A value that cannot be parsed counts as 0 and so also triggers it.
             if ("客车越野汽车专用汽车".IndexOf(DictionaryUtils.Cllb[veh.V_BC]) >= 0 && !string.IsNullOrEmpty(veh.V_SE))
             {
-                int eca = 0;
+                int seatCount = 0;
                 if (IsNumberFormat(veh.V_SE))
                 {
-                    eca = (int)Convert.ToDecimal(veh.V_SE);
+                    seatCount = (int)Convert.ToDecimal(veh.V_SE);
                 }
                 else
                 {
                     try
                     {
-                        eca = Convert.ToInt32(veh.V_SE.Split('-')[1]);
+                        seatCount = Convert.ToInt32(veh.V_SE.Split('-')[1]);
                     }
                     catch (Exception)
                     {
-                        eca = 0;
+                        seatCount = 0;
                     }
                 }
-                if (eca <= 9 && string.IsNullOrEmpty(veh.V_SV))
+                if (seatCount <= 9 && string.IsNullOrEmpty(veh.V_SV))
                 {
-                    string qr = veh.FindByID("CA0019");
-                    if (!string.IsNullOrEmpty(qr) && qr != "电" && qr != "太阳能" && qr != "电/太阳能" && qr != "太阳能/电")
+                    string fuelType = veh.FindByID("CA0019");
+                    if (!string.IsNullOrEmpty(fuelType) && fuelType != "电" && fuelType != "太阳能" && fuelType != "电/太阳能" && fuelType != "太阳能/电")
                     {
                         AddMsg("排气量", string.Format("{0}必须填写。", "排气量"));
                     }
@@ -413,15 +413,15 @@ namespace VehicleTaxApply.Code
 
             if (!string.IsNullOrEmpty(veh.V_SV))
             {
-                string qr = veh.FindByID("CA0019");
+                string fuelType = veh.FindByID("CA0019");
                 // Electric or solar vehicles must leave displacement empty, even when an earlier
                 // rule has already asked for it.
-                if ((qr == "电" || qr == "太阳能" || qr == "电/太阳能" || qr == "太阳能/电") && !string.IsNullOrEmpty(veh.V_SV))
+                if ((fuelType == "电" || fuelType == "太阳能" || fuelType == "电/太阳能" || fuelType == "太阳能/电") && !string.IsNullOrEmpty(veh.V_SV))
                 {
                     AddMsg("排气量", "燃料种类为电、太阳能的车型，排量不用填写");
                 }
 
-                if (!string.IsNullOrEmpty(qr) && qr != "电" && qr != "太阳能" && qr != "电/太阳能" && qr != "太阳能/电" && !IsPositiveNumber(veh.V_SV))
+                if (!string.IsNullOrEmpty(fuelType) && fuelType != "电" && fuelType != "太阳能" && fuelType != "电/太阳能" && fuelType != "太阳能/电" && !IsPositiveNumber(veh.V_SV))
                 {
                     AddMsg("排气量", "燃料种类为电、太阳能以外的车型，排量必须大于0");
                 }

@@ -268,20 +268,20 @@ namespace VehicleTaxApply
 
                 // Only rows with a changed status or marked void (YX "N") are exported and backed
                 // up; unchanged rows never leave the tool.
-                var list_noChanged = new List<VehPriceItem>();
+                var list_changed = new List<VehPriceItem>();
                 foreach (var item in list)
                 {
                     if (item.Status != 0 || item.YX == "N")
                     {
-                        list_noChanged.Add(item);
+                        list_changed.Add(item);
                     }
                 }
-                if (list_noChanged == null || list_noChanged.Count < 1)
+                if (list_changed == null || list_changed.Count < 1)
                 {
                     XtraMessageBox.Show("只有修改过价格、作废的、新配置需要导出上报税务。目前不存在这样的数据，无需导出。");
                     return;
                 }
-                if (!HasSameCode(list_noChanged))
+                if (!HasSameCode(list_changed))
                 {
                     XtraMessageBox.Show("厂家代码不同，不能导出。");
                     return;
@@ -330,8 +330,8 @@ namespace VehicleTaxApply
                 if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //保存历史备份
-                    GenerateHisXml(list_noChanged);
-                    XmlUtils.GenerateXML(list_noChanged, saveFileDialog.FileName, false);
+                    GenerateHisXml(list_changed);
+                    XmlUtils.GenerateXML(list_changed, saveFileDialog.FileName, false);
                     XtraMessageBox.Show("导出完成");
                 }
             }
@@ -391,16 +391,16 @@ namespace VehicleTaxApply
         {
             // Marks that no reference code has been taken yet; it is replaced by the first
             // non-empty V_SN.
-            var C = "----";
+            var firstSN = "----";
             foreach (var item in list)
             {
-                if (C.Equals("----") && !string.IsNullOrEmpty(item.V_SN))
+                if (firstSN.Equals("----") && !string.IsNullOrEmpty(item.V_SN))
                 {
-                    C = item.V_SN;
+                    firstSN = item.V_SN;
                 }
                 if (!string.IsNullOrEmpty(item.V_SN))
                 {
-                    if (item.V_SN.Substring(0, 4) != C.Substring(0, 4))
+                    if (item.V_SN.Substring(0, 4) != firstSN.Substring(0, 4))
                     {
                         return false;
                     }
@@ -464,23 +464,23 @@ namespace VehicleTaxApply
                 if (saveFileDialogExcel.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     var data = gridControl_PZ.DataSource as List<VehPriceItem>;
-                    var antiquedDataTable = new DataTable { TableName = "检查数据" };
-                    antiquedDataTable.Columns.Add("序列号");
-                    antiquedDataTable.Columns.Add("企业名称");
-                    antiquedDataTable.Columns.Add("车辆类型");
-                    antiquedDataTable.Columns.Add("产品类型");
-                    antiquedDataTable.Columns.Add("载重");
-                    antiquedDataTable.Columns.Add("座位");
-                    antiquedDataTable.Columns.Add("排气量");
-                    antiquedDataTable.Columns.Add("主要配置");
-                    antiquedDataTable.Columns.Add("上期计税价格");
-                    antiquedDataTable.Columns.Add("本期计税价格");
-                    antiquedDataTable.Columns.Add("上期市场平均交易价格");
-                    antiquedDataTable.Columns.Add("本期市场平均交易价格");
-                    antiquedDataTable.Columns.Add("合格证企业名称");
+                    var checkDataTable = new DataTable { TableName = "检查数据" };
+                    checkDataTable.Columns.Add("序列号");
+                    checkDataTable.Columns.Add("企业名称");
+                    checkDataTable.Columns.Add("车辆类型");
+                    checkDataTable.Columns.Add("产品类型");
+                    checkDataTable.Columns.Add("载重");
+                    checkDataTable.Columns.Add("座位");
+                    checkDataTable.Columns.Add("排气量");
+                    checkDataTable.Columns.Add("主要配置");
+                    checkDataTable.Columns.Add("上期计税价格");
+                    checkDataTable.Columns.Add("本期计税价格");
+                    checkDataTable.Columns.Add("上期市场平均交易价格");
+                    checkDataTable.Columns.Add("本期市场平均交易价格");
+                    checkDataTable.Columns.Add("合格证企业名称");
                     foreach (var item in data)
                     {
-                        var dr = antiquedDataTable.NewRow();
+                        var dr = checkDataTable.NewRow();
                         dr["序列号"] = item.V_SN;
                         dr["企业名称"] = item.EntName;
                         dr["车辆类型"] = item.V_BC;
@@ -494,9 +494,9 @@ namespace VehicleTaxApply
                         dr["上期市场平均交易价格"] = item.PAP;
                         dr["本期市场平均交易价格"] = item.AP;
                         dr["合格证企业名称"] = item.RA;
-                        antiquedDataTable.Rows.Add(dr);
+                        checkDataTable.Rows.Add(dr);
                     }
-                    ExportModule.ExportExcel(antiquedDataTable, saveFileDialogExcel.FileName);
+                    ExportModule.ExportExcel(checkDataTable, saveFileDialogExcel.FileName);
                     XtraMessageBox.Show("导出完成");
                 }
             }
@@ -581,16 +581,16 @@ namespace VehicleTaxApply
             }
             foreach (var item in nowStatus)
             {
-                var b = false;
+                var found = false;
                 foreach (var copyedItem in copyedList)
                 {
                     if (item.Equals(copyedItem))
                     {
-                        b = true;
+                        found = true;
                         break;
                     }
                 }
-                if (!b)
+                if (!found)
                 {
                     return true;
                 }

@@ -293,28 +293,28 @@ namespace VehicleTaxApply
         {
             get
             {
-                String f = string.Empty;
+                String text = string.Empty;
                 // YX "N" wins over Status. With Status 0 or above 1, a row whose PFP and PAP are
                 // both "0" still shows as 新增. Example: Status 2, PFP "0", PAP "0" gives 新增.
                 if (YX == "N")
                 {
-                    f = "作废";
+                    text = "作废";
                 }
                 else if (Status == 0)
                 {
-                    f = "未改变";
-                    if (PFP == "0" && PAP == "0") f = "新增";
+                    text = "未改变";
+                    if (PFP == "0" && PAP == "0") text = "新增";
                 }
                 else if (Status == 1)//新增
                 {
-                    f = "新增";
+                    text = "新增";
                 }
                 else
                 {
-                    f = "变更";
-                    if (PFP == "0" && PAP == "0") f = "新增";
+                    text = "变更";
+                    if (PFP == "0" && PAP == "0") text = "新增";
                 }
-                return f;
+                return text;
             }
         }
         /// <summary>

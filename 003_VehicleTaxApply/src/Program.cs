@@ -521,7 +521,7 @@ namespace VehicleTaxApply
         {
             // The Items list is serialized too, so changes to the copy never touch the original.
             Byte[] b = SerializeTools.ConvertToBinary<VehPriceItem>(this);
-            return SerializeTools.FormBinary<VehPriceItem>(b);
+            return SerializeTools.FromBinary<VehPriceItem>(b);
         }
 
         /// <summary>

@@ -14,10 +14,10 @@ namespace VehicleTaxApply.Code
         {
             try
             {
-                var binFormat = new DataContractSerializer(typeof(T));
+                var serializer = new DataContractSerializer(typeof(T));
                 using (var memory = new MemoryStream())
                 {
-                    binFormat.WriteObject(memory, obj);
+                    serializer.WriteObject(memory, obj);
                     return memory.ToArray();
                 }
             }
@@ -28,16 +28,16 @@ namespace VehicleTaxApply.Code
             }
         }
 
-        public static T FormBinary<T>(byte[] data)
+        public static T FromBinary<T>(byte[] data)
         {
-            var bf = new DataContractSerializer(typeof(T));
+            var serializer = new DataContractSerializer(typeof(T));
             try
             {
                 // A read failure, including null data, returns default(T), which is null for
                 // reference types.
                 using (var ms = new MemoryStream(data))
                 {
-                    return (T) bf.ReadObject(ms);
+                    return (T) serializer.ReadObject(ms);
                 }
             }
             catch (Exception)

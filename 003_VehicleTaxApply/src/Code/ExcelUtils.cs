@@ -75,11 +75,11 @@ namespace VehicleTaxApply.Code
                             string[] cfgArr = cfg.Split(';');
                             foreach (string str in cfgArr)
                             {
-                                string[] a = str.Split(':');
+                                string[] keyvalue = str.Split(':');
                                 // Entries without ":" and unknown keys are dropped.
-                                if (a.Length >= 2 && !string.IsNullOrEmpty(DataDictionary.GetNameById(a[0])))
+                                if (keyvalue.Length >= 2 && !string.IsNullOrEmpty(DataDictionary.GetNameById(keyvalue[0])))
                                 {
-                                    v.AddItem(a[0], a[1] == "有" ? "1" : a[1]);
+                                    v.AddItem(keyvalue[0], keyvalue[1] == "有" ? "1" : keyvalue[1]);
                                 }
                             }
                         }
@@ -87,11 +87,11 @@ namespace VehicleTaxApply.Code
                     else
                     {
                         //分解基本信息v.BD
-                        String header = v.V_BD;
-                        if (!string.IsNullOrEmpty(header))
+                        String baseInfo = v.V_BD;
+                        if (!string.IsNullOrEmpty(baseInfo))
                         {
                             //根据;号分解
-                            string[] arrs = header.Split(';');
+                            string[] arrs = baseInfo.Split(';');
                             foreach (string arr in arrs)
                             {
                                 //根据：分解成key value

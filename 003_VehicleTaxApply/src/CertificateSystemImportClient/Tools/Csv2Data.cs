@@ -51,10 +51,10 @@ namespace CertificateSystemImportClient.Tools
                     // Every column is a string column; callers convert values themselves.
                     tbl.Columns.Add(headerstring, Type.GetType("System.String"));
                 }
-                int irow = 0;
+                int icol = 0;
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    irow = 0;
+                    icol = 0;
                     dr = tbl.NewRow();
                     // Plain split with no quote handling; a row with more fields than the header
                     // throws when it writes past the last column, and a shorter row leaves the rest
@@ -62,8 +62,8 @@ namespace CertificateSystemImportClient.Tools
                     aryLine = strLine.Split(',');
                     foreach (string value in aryLine)
                     {
-                        dr[irow] = value;
-                        ++irow;
+                        dr[icol] = value;
+                        ++icol;
                     }
                     tbl.Rows.Add(dr);
                 }

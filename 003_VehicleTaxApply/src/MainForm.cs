@@ -52,7 +52,7 @@ namespace VehicleTaxApply
             }
         }
 
-        private List<VehPriceItem> copyedList;
+        private List<VehPriceItem> copiedList;
         public MainForm()
         {
             InitializeComponent();
@@ -139,7 +139,7 @@ namespace VehicleTaxApply
                 gridControl_PZ.DataSource = list;
                 gridControl_PZ.RefreshDataSource();
                 // The snapshot holds clones, so later edits to grid rows do not alter it.
-                copyedList = GetCopyedList(list);
+                copiedList = GetCopiedList(list);
                 // A name other than "temp.xml" means a history file is shown; saving and
                 // similar-create are turned off so it does not overwrite the working data.
                 if (!string.IsNullOrEmpty(CurrentXmlName) && !"temp.xml".Equals(CurrentXmlName))
@@ -165,7 +165,7 @@ namespace VehicleTaxApply
             }
         }
 
-        private List<VehPriceItem> GetCopyedList(List<VehPriceItem> list)
+        private List<VehPriceItem> GetCopiedList(List<VehPriceItem> list)
         {
             var re = new List<VehPriceItem>();
             foreach (var item in list)
@@ -245,7 +245,7 @@ namespace VehicleTaxApply
             var list = gridView_PZ.DataSource as List<VehPriceItem>;
             XmlUtils.GenerateXML(list, XmlUtils.localXmlPath, true);
             // Refreshes the snapshot so that closing right after a save does not ask again.
-            copyedList = GetCopyedList(list);
+            copiedList = GetCopiedList(list);
             XtraMessageBox.Show("保存成功。");
         }
 
@@ -575,16 +575,16 @@ namespace VehicleTaxApply
         private bool IsModified()
         {
             var nowStatus = gridControl_PZ.DataSource as List<VehPriceItem>;
-            if (nowStatus.Count != copyedList.Count)
+            if (nowStatus.Count != copiedList.Count)
             {
                 return true;
             }
             foreach (var item in nowStatus)
             {
                 var found = false;
-                foreach (var copyedItem in copyedList)
+                foreach (var copiedItem in copiedList)
                 {
-                    if (item.Equals(copyedItem))
+                    if (item.Equals(copiedItem))
                     {
                         found = true;
                         break;
